@@ -56,8 +56,8 @@ namespace AudioAPP.ModuleForm
         /// </summary>
         private void DrawPEQ(int channelno, int FunStartLeft, int FunStartTop, int inouttype = 0)
         {
-            Frequency_Divider hpf;
-            Frequency_Divider lpf;
+            Xover hpf;
+            Xover lpf;
             EQ_Param[] peqs = new EQ_Param[deviceRP48.Equalizer_NUM];
             byte EQ通路 = 0;
             if (inouttype == 0)

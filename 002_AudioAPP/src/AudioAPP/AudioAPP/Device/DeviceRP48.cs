@@ -63,6 +63,38 @@ namespace AudioAPP.Device
         public const byte CMD_APP_SWITCHCHANNEL = 0xE1;             //APP界面切换轮询数据查询命令
         public const byte CMD_APP_PANEL_COMMAND = 0xE2;             //APP面板命令
         public const byte CMD_APP_UPDATE_PRIVATE = 0xFE;           //命令为CMD_DOPRE（设置预设）执行更新Private数据
+        public const byte ctrlSaveDev = CMD_GETPRIMODE;              //预设数据同步
+
+        //通道命令(与CMD_*对应)
+        public enum CODE : byte
+        {
+            CMD_InputMute = CMD_MUTE,
+            CMD_InputGain = CMD_VOLUME,
+            CMD_InputSource = CMD_INSOURCE,
+            CMD_InputNoiseGate = CMD_NOISEGATE,
+            CMD_InputPhase = CMD_PHASE,
+            CMD_InputEQ = CMD_EQUALIZER,
+            CMD_InputCompressor = CMD_COMPRESSOR,
+            CMD_InputDelay = CMD_DELAY,
+            CMD_IOPara_CHG = CMD_GROUP,
+            REP_INPUT_LVL = CMD_GETLEVEL,
+            REP_INCOMP_GR = CMD_GETCOMPRE,
+            CMD_InputTime = CMD_GETPUBDATA,
+            CMD_Program_CHG = CMD_GETPRIMODE,
+            CMD_InputLabel = CMD_SETLABEL,
+            CMD_SelChannel = CMD_APP_SWITCHCHANNEL,
+            CMD_MachinePara_CHG = CMD_APP_PANEL_COMMAND,
+        }
+
+        //产品命令(与CMD_*对应)
+        public enum PRODUCT_CMD : byte
+        {
+            CMD_SET_BLOCK_COMPRESSOR = CMD_COMPRESSOR,
+            CMD_READ_PARAM = CMD_GETPUBDATA,
+            CMD_WRITE_PARAM = CMD_GETPRIMODE,
+            CMD_READ_PARAM_IN_PROGRAM = CMD_SETLABEL,
+            CMD_OPEN_DIALOG = CMD_APP_SWITCHCHANNEL,
+        }
 
         #endregion
 
@@ -208,7 +240,7 @@ namespace AudioAPP.Device
             udpClient.Client.ReceiveTimeout = DISConnect_Times;
 
             udpClient.EnableBroadcast = true;
-            IPEndPoint iep = new IPEndPoint(IPAddress.Broadcast, 8234);
+            IPEndPoint iep = new IPEndPoint(PublicData.ScanAddress, 8234);
             //发送数据
             try
             {

@@ -155,7 +155,7 @@ namespace AudioAPP.Device
             string strLocalIP = PublicData.GetLocalIP();
             string[] strIPs = strLocalIP.Split('.');
             string strLocalBroadCastIP= strIPs[0] + "." + strIPs[1] + "." + "255" + "." + "255";
-            IPEndPoint iep = new IPEndPoint(IPAddress.Broadcast, 8234);
+            IPEndPoint iep = new IPEndPoint(PublicData.ScanAddress, 8234);
 
             //回调数据封装
             UdpState state = new UdpState(udpClient, iep);

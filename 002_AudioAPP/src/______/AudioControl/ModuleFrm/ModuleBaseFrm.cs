@@ -9,7 +9,6 @@ using AudioAPP.Data;
 using AudioAPP.Device;
 using System.Collections.Generic;
 using AudioControl;
-using AudioAPP.Net.Common;
 
 using Gdu.WinFormUI;
 
@@ -285,7 +284,7 @@ namespace AudioAPP.ModuleForm
             if ((this != null)&& (this.Visible == true))
             {
                 EventHandler fn = this.DoAckMsg;
-                this.BeginInvoke(fn, new object[] { msg });
+                this.BeginInvoke(fn, new object[] { msg, EventArgs.Empty });
             }
         }
         public virtual void DoAckMsg(object o, EventArgs e)
