@@ -53,6 +53,7 @@ namespace AudioAPP.Tests
             dev.DeviceIP = served.IP;
             dev.ProductID = DeviceServer.ProductID;
             Array.Copy(served.DeviceID, dev.DeviceID, 6);
+            dev.DeviceMAC = BitConverter.ToString(dev.DeviceID);
             dev.DevSysPassword = password;
             bool loaded = false;
             dev.SetMsgNotifyMethod += msg => loaded |= ((DeviceRP48.DEVICE_MESSAGE)msg).commandid == DeviceRP48.CMD_GETPRIMODE;
