@@ -184,6 +184,10 @@ namespace AudioAPP
             frm.SetDevice(selDevice);
             selDevice.SetMsgNotifyMethod += frm.AckMsgNotify;
             frm.TopLevel = false;
+            foreach (Control c in frm.Controls)     //Mono不为嵌入的窗体触发Enter，由子控件获得焦点时转发通道切换
+            {
+                c.GotFocus += delegate { frm.NotifyChannelSwitch(); };
+            }
             frm.StartPosition = FormStartPosition.Manual;
             frm.Location = new Point(left, top);
             pnlViews.Controls.Add(frm);

@@ -166,9 +166,8 @@ namespace AudioAPP.Tests
         public void StripMutesAndATypedGainReachTheDevice()
         {
             InPanelForm in3 = program.View<InPanelForm>("InPanelForm3");
-            // the strip's buttons act on the selected input: entering the strip selects it (raised here, as Mono
-            // raises Enter only on the focused control, not on the form inside the panel)
-            Invoke(in3, "OnEnter", EventArgs.Empty);
+            // the strip's buttons act on the selected input: the press that focuses a button selects its strip
+            in3.btnMute.Focus();
             Assert.True(StandIn.WaitUntil(() => program.Dev.SelInChannelNo == 2));
             byte in3Mute = program.Dev.privateData.Input[2].Mute;
             in3.btnMute.PerformClick();
