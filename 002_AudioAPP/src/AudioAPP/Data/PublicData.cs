@@ -19,7 +19,10 @@ namespace AudioAPP.Data
         public static string AppStytleDir = Path.Combine(Application.StartupPath, "Stytle");  //界面风格图片目录
         public static List<DevicePanel> DevicePanelList = new List<DevicePanel>();          //已发现设备列表
         //扫描设备及修改地址的发送地址(App.config: ScanAddress)
-        public static IPAddress ScanAddress = IPAddress.Parse(ConfigurationManager.AppSettings["ScanAddress"] ?? "127.0.0.1");
+        public static IPAddress ScanAddress
+        {
+            get { return IPAddress.Parse(ConfigurationManager.AppSettings["ScanAddress"]); }
+        }
 
         private static readonly Stopwatch tickWatch = Stopwatch.StartNew();
 
