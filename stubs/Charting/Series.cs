@@ -26,7 +26,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Color ShadowColor { get; set; }
         public Font Font { get; set; } = Chart.DefaultFontValue;
         public Color LabelForeColor { get; set; } = Color.Black;
-        public bool IsValueShownAsLabel { get; set; }
         public MarkerStyle MarkerStyle { get; set; }
         public int MarkerSize { get; set; } = 5;
         public Color MarkerColor { get; set; }
@@ -99,7 +98,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 {
                     PaintMarker(g, point, c, point.MarkerColor.IsEmpty ? color : point.MarkerColor);
                 }
-                string text = point.Label.Length > 0 ? point.Label : IsValueShownAsLabel ? point.YValues[0].ToString() : "";
+                string text = point.Label;
                 if (text.Length > 0)
                 {
                     using (StringFormat format = new StringFormat())
