@@ -277,7 +277,7 @@ namespace RP48Device
                         return Answer(dev, msg.commandid, PublicData.StructToBytes(dev.publicData));
                     case DeviceRP48.CMD_GETPRIMODE:
                         //网络字节序(先经字节复制，不改动保存的数据)
-                        Private_Data data = (Private_Data)ToStruct(PublicData.StructToBytes(dev.privateData), 0, typeof(Private_Data));
+                        Private_Data data = Copy(dev.privateData);
                         data.SetNetByteOrder();
                         return Answer(dev, msg.commandid, PublicData.StructToBytes(data));
                     case DeviceRP48.CMD_GETLEVEL:
@@ -402,6 +402,28 @@ namespace RP48Device
             if (text != null)
             {
                 Console.WriteLine("{0} {1}", dev.Name, text);
+                SetLinkedChannels(dev, cmd, d[0], text, ch);
+            }
+        }
+
+        //联动: 同组通道随之设置(同程序的 DeviceRP48.UpdateChannelByGroup)，每个改变的通道打印一行
+        private void SetLinkedChannels(ServedDevice dev, byte cmd, byte channelno, string text, string ch)
+        {
+            Private_Data before = Copy(dev.privateData);
+            DeviceRP48 rp48 = new DeviceRP48();
+            rp48.privateData = dev.privateData;
+            rp48.UpdateChannelByGroup(cmd, channelno);
+            //同组通道复制后不共用均衡数组
+            dev.privateData = Copy(rp48.privateData);
+            for (int i = 0; i < before.Input.Length; i++)
+            {
+                if (!PublicData.StructToBytes(before.Input[i]).SequenceEqual(PublicData.StructToBytes(dev.privateData.Input[i])))
+                    Console.WriteLine("{0} {1}", dev.Name, text.Replace(" " + ch + " ", " in" + (i + 1) + " "));
+            }
+            for (int i = 0; i < before.Output.Length; i++)
+            {
+                if (!PublicData.StructToBytes(before.Output[i]).SequenceEqual(PublicData.StructToBytes(dev.privateData.Output[i])))
+                    Console.WriteLine("{0} {1}", dev.Name, text.Replace(" " + ch + " ", " out" + (i + 1) + " "));
             }
         }
 
@@ -478,6 +500,12 @@ namespace RP48Device
             msg.commandid = buff[offset + 12];
             Array.Copy(buff, offset + 13, msg.data, 0, Math.Min(len - 13, DeviceRP48.MSG_DATA_LEN));
             return msg;
+        }
+
+        //经字节复制预设(不共用数组)
+        private static Private_Data Copy(Private_Data data)
+        {
+            return (Private_Data)ToStruct(PublicData.StructToBytes(data), 0, typeof(Private_Data));
         }
 
         //字节流转结构体

@@ -249,7 +249,7 @@ namespace AudioAPP.Tests
         }
 
         [Fact]
-        public void ChannelLinkOKSendsTheGroups()
+        public void ChannelLinkOKSendsTheGroupsThatTheDevicesLinkedChannelFollows()
         {
             WithDialog<ChannelLinkForm>(Get<Button>(program.Main, "btnLink"), dialog =>
             {
@@ -264,6 +264,14 @@ namespace AudioAPP.Tests
             });
             byte[] group = { 0, 1, 0, 0, 0, 0, 0, 0, 0 };
             Assert.True(DeviceHas(d => d.Input[2].Group.SequenceEqual(group) && d.Input[3].Group.SequenceEqual(group)));
+
+            // the program sends In C's phase only: the device sets In D, linked with it, itself
+            Button phase = Get<Button>(program.View<InPanelForm>("InPanelForm3"), "btnPhase");
+            phase.Focus();
+            Assert.True(StandIn.WaitUntil(() => program.Dev.SelInChannelNo == 2));
+            byte in3Phase = program.Dev.privateData.Input[2].Phase;
+            phase.PerformClick();
+            Assert.True(DeviceHas(d => d.Input[2].Phase == 1 - in3Phase && d.Input[3].Phase == 1 - in3Phase));
         }
 
         [Fact]
