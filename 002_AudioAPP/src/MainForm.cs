@@ -338,9 +338,17 @@ namespace AudioAPP
             }
             DeviceAddress addr = new DeviceAddress(0);
             Array.Copy(selDevice.DeviceID, addr.deviceid, DeviceRP48.DEVICEID_LEN);
-            addr.ip = IPAddress.Parse(txtIP.Text).GetAddressBytes();
-            addr.subnetmask = IPAddress.Parse(txtMask.Text).GetAddressBytes();
-            addr.gateway = IPAddress.Parse(txtGateway.Text).GetAddressBytes();
+            try
+            {
+                addr.ip = IPAddress.Parse(txtIP.Text).GetAddressBytes();
+                addr.subnetmask = IPAddress.Parse(txtMask.Text).GetAddressBytes();
+                addr.gateway = IPAddress.Parse(txtGateway.Text).GetAddressBytes();
+            }
+            catch (FormatException)
+            {
+                lblStatus.Text = "IP地址格式错误";
+                return;
+            }
             if (selDevice.UpdateDevIP(addr))
             {
                 selDevice.DeviceIP = txtIP.Text;

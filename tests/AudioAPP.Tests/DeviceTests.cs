@@ -45,6 +45,11 @@ namespace AudioAPP.Tests
         {
             List<byte[]> replies = new List<byte[]>();
             ScanDeviceThread.bCanRecv = true;
+            // a scanner whose replies find no handler, then stopped: a later scanner still receives
+            ScanDeviceThread unheard = new ScanDeviceThread(200);
+            unheard.StartThread();
+            StandIn.WaitUntil(() => false, 1000);
+            unheard.AbortThread();
             ScanDeviceThread scan = new ScanDeviceThread(200);
             scan.SetMsgNotifyMethod += buffer => { lock (replies) replies.Add(buffer); };
             scan.StartThread();
@@ -100,6 +105,7 @@ namespace AudioAPP.Tests
             EQDocParam back = (EQDocParam)dev.GetPriDataFromBinFile(file, typeof(EQDocParam));
             File.Delete(file);
             Assert.Equal(PublicData.StructToBytes(doc), PublicData.StructToBytes(back));
+            Assert.Null(dev.GetPriDataFromBinFile(file, typeof(EQDocParam)));
         }
 
         [Fact]

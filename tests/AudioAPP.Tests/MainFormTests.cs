@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using AudioAPP.Data;
 using AudioAPP.Device;
 using AudioAPP.ModuleForm;
@@ -160,6 +161,20 @@ namespace AudioAPP.Tests
             Bitmap home = program.View<HomeForm>("HomeForm").TmpImage;
             Assert.Equal(Color.Red.ToArgb(), home.GetPixel(1047, 244).ToArgb());
             Assert.NotEqual(Color.Red.ToArgb(), home.GetPixel(1047, 182).ToArgb());
+
+            // drawn again after the page is resized, the page's image takes the new size
+            HomeForm page = program.View<HomeForm>("HomeForm");
+            page.Height += 40;
+            try
+            {
+                page.DrawHomePage(page.Width_Ratio, page.Height_Ratio);
+                Assert.Equal(page.BackPnl.Size, page.TmpImage.Size);
+            }
+            finally
+            {
+                page.Height -= 40;
+                page.DrawHomePage(page.Width_Ratio, page.Height_Ratio);
+            }
         }
 
         [Fact]
@@ -184,6 +199,26 @@ namespace AudioAPP.Tests
         }
 
         [Fact]
+        public void AMalformedAddressIsRefusedWithAMessage()
+        {
+            TextBox ip = Get<TextBox>(program.Main, "txtIP");
+            Label status = Get<Label>(program.Main, "lblStatus");
+            string text = status.Text;
+            ip.Text = "";
+            try
+            {
+                Get<Button>(program.Main, "btnChangeIP").PerformClick();
+                Assert.Equal("IP地址格式错误", status.Text);
+                Assert.Equal("127.0.0.1", program.Dev.DeviceIP);
+            }
+            finally
+            {
+                ip.Text = program.Dev.DeviceIP;
+                status.Text = text;
+            }
+        }
+
+        [Fact]
         public void AllOutputsMuteReachesAllEightOutputs()
         {
             Get<Button>(program.View<AllOutPanelForm>("AllOutPanelForm"), "btnMute").PerformClick();
@@ -197,6 +232,20 @@ namespace AudioAPP.Tests
             try
             {
                 Assert.Equal("压缩器-In B", editor.lblTitle.Text);
+                // the ratio's end point follows the threshold slider; dragged down to the threshold it sets the highest ratio
+                Chart chart = Get<Chart>(editor, "chart1");
+                TraceBarText threshold = Get<TraceBarText>(editor, "trbThreshold"), ratio = Get<TraceBarText>(editor, "trbRatio");
+                Axis y = chart.ChartAreas[0].AxisY;
+                int py = (int)Math.Round(y.ValueToPixelPosition(-30));
+                double level = Math.Round(y.PixelPositionToValue(py), 1);
+                ratio.ValueTraceBar.Value = 40;
+                threshold.ValueTraceBar.Value = (int)Math.Round(level * 10);
+                Assert.Equal(level + (24 - level) / 4, chart.Series[0].Points[2].YValues[0], 6);
+                int px = (int)Math.Round(chart.ChartAreas[0].AxisX.ValueToPixelPosition(24));
+                Invoke(chart, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, px, (int)Math.Round(y.ValueToPixelPosition(chart.Series[0].Points[2].YValues[0])), 0));
+                Invoke(chart, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, px, py, 0));
+                Invoke(chart, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, px, py, 0));
+                Assert.Equal(1000, ratio.ValueTraceBar.Value);
                 byte bypass;
                 lock (sd) bypass = sd.privateData.Input[1].Compressor.Bypass;
                 Get<Button>(editor, "BtnComp").PerformClick();
@@ -246,11 +295,22 @@ namespace AudioAPP.Tests
                 Assert.Equal(input[0].Equalizer, input[1].Equalizer);
                 Assert.Equal(input[0].Equalizer, input[2].Equalizer);
             }
+
+            // all channels: the four inputs of the destination
+            WithDialog<ChannelCopy>(Get<Button>(program.Main, "btnCopy"), dialog =>
+            {
+                Get<CheckBox>(dialog, "chkAll").Checked = true;
+                Get<CheckBox>(dialog, "chbPhase").Checked = true;
+                Get<Button>(dialog, "btnOK").PerformClick();
+            });
+            byte phase = program.Dev.privateData.Input[0].Phase;
+            Assert.True(DeviceHas(d => d.Input.All(i => i.Phase == phase)));
         }
 
         [Fact]
         public void ChannelLinkOKSendsTheGroupsThatTheDevicesLinkedChannelFollows()
         {
+            program.Dev.privateData.Input[3].Phase = (byte)(1 - program.Dev.privateData.Input[2].Phase);
             WithDialog<ChannelLinkForm>(Get<Button>(program.Main, "btnLink"), dialog =>
             {
                 Get<CheckedListBox>(dialog, "chklstModal").SetItemChecked(1, true);     // PHASE, in group 1
@@ -261,6 +321,8 @@ namespace AudioAPP.Tests
                 }
                 Get<Button>(dialog, "btnAdd").PerformClick();
                 Get<Button>(dialog, "button1").PerformClick();
+                // In D, newly linked, takes In C's phase
+                Assert.Equal(program.Dev.privateData.Input[2].Phase, program.Dev.privateData.Input[3].Phase);
             });
             byte[] group = { 0, 1, 0, 0, 0, 0, 0, 0, 0 };
             Assert.True(DeviceHas(d => d.Input[2].Group.SequenceEqual(group) && d.Input[3].Group.SequenceEqual(group)));

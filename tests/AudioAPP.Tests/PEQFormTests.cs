@@ -21,6 +21,7 @@ namespace AudioAPP.Tests
                 ResetInput(1);
                 StandIn.Device(0).privateData.Input[1].Equalizer[2].Frequency = 345;
                 StandIn.Device(0).privateData.Input[1].Equalizer[2].Level = 230;
+                StandIn.Device(0).privateData.Input[1].Equalizer[4].Level = 155;
             }
             DeviceRP48 dev = StandIn.Connect();
             PEQForm frm = Open(dev, 1);
@@ -31,6 +32,8 @@ namespace AudioAPP.Tests
                 Assert.Equal("345\n8", Get<Label>(frm, "lblEQ3").Text);
                 Assert.Equal(345, chart.Series[0].Points[3].XValue);
                 Assert.Equal(8, chart.Series[0].Points[3].YValues[0]);
+                Assert.Equal("1008\n0.5", Get<Label>(frm, "lblEQ5").Text);
+                Assert.Equal(0.5, chart.Series[0].Points[5].YValues[0]);
                 DataPoint top = chart.Series[2].Points.OrderByDescending(p => p.YValues[0]).First();
                 Assert.InRange(top.XValue, 330, 360);
                 Assert.InRange(top.YValues[0], 7.5, 8.5);
@@ -48,6 +51,7 @@ namespace AudioAPP.Tests
             {
                 ResetInput(1);
                 StandIn.Device(0).privateData.Input[1].Equalizer[3].Level = 210;
+                StandIn.Device(0).privateData.Input[1].Equalizer[1].Type = 1;
             }
             DeviceRP48 dev = StandIn.Connect();
             PEQForm frm = Open(dev, 1);
@@ -63,6 +67,17 @@ namespace AudioAPP.Tests
                 DataPoint top = Get<Chart>(frm, "chart1").Series[2].Points.OrderByDescending(p => p.YValues[0]).First();
                 Assert.InRange(top.XValue, 2400, 2600);
                 Assert.InRange(top.YValues[0], 5.5, 6.5);
+
+                // a click on band 2's point shows its type and leaves band 4's as it was
+                Chart chart = Get<Chart>(frm, "chart1");
+                DataPoint point = chart.Series[0].Points[2];
+                MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, (int)Math.Round(chart.ChartAreas[0].AxisX.ValueToPixelPosition(point.XValue)),
+                    (int)Math.Round(chart.ChartAreas[0].AxisY.ValueToPixelPosition(point.YValues[0])), 0);
+                Invoke(chart, "OnMouseDown", e);
+                Invoke(chart, "OnMouseUp", e);
+                Assert.Equal(1, Get<ComboText>(frm, "cmtEQType").Combo_Box.SelectedIndex);
+                Assert.Equal(0, dev.privateData.Input[1].Equalizer[3].Type);
+                Assert.Equal(1, dev.privateData.Input[1].Equalizer[1].Type);
             }
             finally
             {
@@ -98,6 +113,31 @@ namespace AudioAPP.Tests
                     Assert.Equal(in1.Equalizer, in2.Equalizer);
                     Assert.Equal(in1.Hpf, in2.Hpf);
                     Assert.Equal(in1.Lpf, in2.Lpf);
+                }
+
+                // an editor that has no channel selected yet refuses the paste with a message
+                PEQForm unselected = new PEQForm(0);
+                unselected.SetDevice(dev);
+                unselected.Show();
+                unselected.CopyEQIndex = 0;
+                Timer timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        timer.Stop();
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                try
+                {
+                    Get<Button>(unselected, "btnPaste").PerformClick();
+                }
+                finally
+                {
+                    timer.Dispose();
+                    unselected.Close();
                 }
             }
             finally
@@ -209,7 +249,13 @@ namespace AudioAPP.Tests
 
         private static void Click(Control control)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+            Invoke(control, "OnClick", EventArgs.Empty);
+        }
+
+        // Calls a control's protected event raiser, as the window's messages do.
+        private static void Invoke(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
         private static T Get<T>(object o, string name)

@@ -171,6 +171,7 @@ namespace AudioAPP.ModuleForm
         {
             double threshold =  trbThreshold.ValueTraceBar.Value / 10.0;
             chart1.Series[0].Points[1].SetValueXY(threshold, threshold);
+            chart1.Series[0].Points[2].SetValueXY(24, threshold + ((24 - threshold) * 10 / trbRatio.ValueTraceBar.Value));
             this.chart1.Series.Invalidate();
             this.SendParamToDevice();
         }
@@ -289,7 +290,7 @@ namespace AudioAPP.ModuleForm
             {
                 double Yvalue = chart1.Series[0].Points[1].YValues[0];
                   
-                if (_Value < chart1.Series[0].Points[1].YValues[0])
+                if (_Value <= chart1.Series[0].Points[1].YValues[0])
                 {
                     _Value = chart1.Series[0].Points[1].YValues[0];
                     trbRatio.ValueTraceBar.Value = 1000;
@@ -301,7 +302,7 @@ namespace AudioAPP.ModuleForm
                 }
                 else
                 {
-                    trbRatio.ValueTraceBar.Value = (int)(((24 - Yvalue) * 10) / (_Value - Yvalue));
+                    trbRatio.ValueTraceBar.Value = (int)Math.Min(trbRatio.ValueTraceBar.Maximum, ((24 - Yvalue) * 10) / (_Value - Yvalue));
                 }
                 SelecteSeries.Points[2].SetValueXY(24, _Value);
             }

@@ -118,7 +118,7 @@ namespace AudioAPP.ModuleForm
             int SourceIndex = cmbChannel.SelectedIndex;
             if (rdbIn.Checked)
             {
-                for (int i = 0; i < LstChannel.Length; i++)
+                for (int i = 0; i < ChannelNum; i++)
                 {
                     if (LstChannel[i].Checked == false)
                     {
@@ -200,7 +200,7 @@ namespace AudioAPP.ModuleForm
             }
             if (rdbOut.Checked)
             {
-                for (int i = 0; i < LstChannel.Length; i++)
+                for (int i = 0; i < ChannelNum; i++)
                 {
                     if (LstChannel[i].Checked == false)
                     {

@@ -259,7 +259,10 @@ namespace AudioAPP.ModuleForm
                             SetButtonBackColor(btnBypass, 1);
                         }
 
+                        btnBypass.Tag = SelPointIndex;
+                        cmtEQType.Combo_Box.SelectedIndexChanged -= cmbEQType_SelectedIndexChanged;
                         cmtEQType.Combo_Box.SelectedIndex = (int)EQMsgParam[SelPointIndex].Type;
+                        cmtEQType.Combo_Box.SelectedIndexChanged += cmbEQType_SelectedIndexChanged;
 
                         ntxtFre.NumberText.Text = EQMsgParam[SelPointIndex].Frequency.ToString();
                         ntxtGain.NumberText.Text = (Math.Round((double)(EQMsgParam[SelPointIndex].Level - 150) / 10, 1)).ToString();

@@ -383,24 +383,24 @@ namespace AudioAPP.ModuleForm
 
                     if (InOutType == InputType)
                     {
+                        Array.Copy(groups[groupno], deviceRP48.privateData.Input[linkchannelno].Group, deviceRP48.privateData.Input[linkchannelno].Group.Length);
+
                         if (j > 0)
                         {
                             SetParamByGroup(InOutType, (byte)(groupno + 1), baselinkchannelno,linkchannelno);   
                         }
-                        
-                        Array.Copy(groups[groupno], deviceRP48.privateData.Input[linkchannelno].Group, deviceRP48.privateData.Input[linkchannelno].Group.Length);
 
                         Array.Copy(groups[groupno], buffer.buffer, deviceRP48.privateData.Input[linkchannelno].Group.Length);
                         SendParamToDevice(CmdLinkGroup, linkchannelno, buffer, deviceRP48.privateData.Input[linkchannelno].Group.Length);
                     }
                     else
                     {
+                        Array.Copy(groups[groupno], deviceRP48.privateData.Output[linkchannelno].Group, deviceRP48.privateData.Output[linkchannelno].Group.Length);
+
                         if (j > 0)
                         {
                             SetParamByGroup(InOutType, (byte)(groupno + 1), baselinkchannelno, linkchannelno);   
                         }
-
-                        Array.Copy(groups[groupno], deviceRP48.privateData.Output[linkchannelno].Group, deviceRP48.privateData.Output[linkchannelno].Group.Length);
 
                         Array.Copy(groups[groupno], buffer.buffer, deviceRP48.privateData.Output[linkchannelno].Group.Length);
                         SendParamToDevice(CmdLinkGroup, (byte)(linkchannelno + 8), buffer, deviceRP48.privateData.Output[linkchannelno].Group.Length);

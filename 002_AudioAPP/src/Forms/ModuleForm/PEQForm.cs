@@ -12,7 +12,7 @@ namespace AudioAPP.ModuleForm
     {
         private void btnPaste_Click(object sender, EventArgs e)
         {
-            bool flag = this.CopyEQIndex >= this.ChannelNum || this.CopyEQIndex == this.SelEQLineIndex || this.CopyEQIndex == -1;
+            bool flag = this.CopyEQIndex >= this.ChannelNum || this.CopyEQIndex == this.SelEQLineIndex || this.CopyEQIndex == -1 || this.SelEQLineIndex == -1;
             if (flag)
             {
                 MessageBox.Show("没有EQ参数可复制!");

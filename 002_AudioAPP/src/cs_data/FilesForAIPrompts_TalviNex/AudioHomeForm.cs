@@ -149,6 +149,15 @@ namespace AudioAPP.ModuleForm
                 return;
             }
 
+            if (TmpImage != null && TmpImage.Size != BackPnl.Size && BackPnl.Width > 0 && BackPnl.Height > 0)
+            {
+                HomeGra.Dispose();
+                TmpGra.Dispose();
+                TmpImage.Dispose();
+                HomeGra = null;
+                TmpImage = null;
+                TmpGra = null;
+            }
             if (HomeGra == null)
             {
                 HomeGra = this.BackPnl.CreateGraphics();

@@ -300,7 +300,7 @@ namespace AudioAPP.Device
         public override object GetPriDataFromBinFile(string fielname, Type type)
         {
             byte[] bytedata;
-            object data = new object();
+            object data = null;
             try
             {
                 FileStream fs = new FileStream(fielname, FileMode.Open);

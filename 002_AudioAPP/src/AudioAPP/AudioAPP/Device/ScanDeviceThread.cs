@@ -240,11 +240,14 @@ namespace AudioAPP.Device
                         //调用窗口绘制设备信息
                         ScanDeviceMothd(recebuffer);
                     }
-                    bCanRecv = true;
                 }
             }
             catch(Exception ex)
             {
+            }
+            finally
+            {
+                bCanRecv = true;
             }
         }
     }

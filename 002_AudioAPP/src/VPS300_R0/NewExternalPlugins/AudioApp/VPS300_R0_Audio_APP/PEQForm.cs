@@ -473,11 +473,11 @@ namespace AudioAPP.ModuleForm
             for (int i = 0; i < LblEQValue.Length; i++)
             {
                 Label curLbl = LblEQValue[i];
-                curLbl.Text = EQMsgParam[i].Frequency.ToString() + "\n" + ((EQMsgParam[i].Level - 150) / 10).ToString();
+                curLbl.Text = EQMsgParam[i].Frequency.ToString() + "\n" + ((EQMsgParam[i].Level - 150) / 10.0).ToString();
             }
             for (int i = 0; i < deviceRP48.Equalizer_NUM; i++)
             {
-                chart1.Series[0].Points[i + 1].SetValueXY(EQMsgParam[i].Frequency, ((EQMsgParam[i].Level - 150) / 10));
+                chart1.Series[0].Points[i + 1].SetValueXY(EQMsgParam[i].Frequency, ((EQMsgParam[i].Level - 150) / 10.0));
             }
             if (InOutType == IOType.INPUTCHANNEL)
             {
