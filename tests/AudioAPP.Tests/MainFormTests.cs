@@ -53,7 +53,7 @@ namespace AudioAPP.Tests
                 Dev = (DeviceRP48)panel.Tag;
                 bool loaded = false;
                 Dev.SetMsgNotifyMethod += msg => loaded |= ((DeviceRP48.DEVICE_MESSAGE)msg).commandid == DeviceRP48.CMD_GETPRIMODE;
-                Invoke(panel, "OnClick", EventArgs.Empty);
+                StandIn.Invoke(panel, "OnClick", EventArgs.Empty);
                 Get<TextBox>(Main, "txtPassword").Text = StandIn.Password;
                 Get<Button>(Main, "btnConnect").PerformClick();
                 StandIn.WaitUntil(() => loaded);
@@ -86,12 +86,6 @@ namespace AudioAPP.Tests
             return (T)owner.GetType().GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
-        // Calls a control's protected event raiser (OnClick, OnKeyPress, OnMouseDown...), as the window's messages do.
-        private static void Invoke(Control control, string method, EventArgs e)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
-        }
-
         private bool DeviceHas(Func<Private_Data, bool> cond)
         {
             return StandIn.WaitUntil(() => { lock (sd) return cond(sd.privateData); });
@@ -102,8 +96,8 @@ namespace AudioAPP.Tests
         {
             HomeForm home = program.View<HomeForm>("HomeForm");
             MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
-            Invoke(home.BackPnl, "OnMouseDown", e);
-            Invoke(home.BackPnl, "OnMouseClick", e);
+            StandIn.Invoke(home.BackPnl, "OnMouseDown", e);
+            StandIn.Invoke(home.BackPnl, "OnMouseClick", e);
             Form editor = program.Main.OwnedForms.Single();
             StandIn.WaitUntil(() => editor.Visible);
             return editor;
@@ -194,7 +188,7 @@ namespace AudioAPP.Tests
 
             TextBox gain = program.View<InPanelForm>("InPanelForm2").gainValue;
             gain.Text = "-12.5";
-            Invoke(gain, "OnKeyPress", new KeyPressEventArgs('\r'));
+            StandIn.Invoke(gain, "OnKeyPress", new KeyPressEventArgs('\r'));
             Assert.True(DeviceHas(d => d.Input[1].Gain == 475));
         }
 
@@ -242,9 +236,9 @@ namespace AudioAPP.Tests
                 threshold.ValueTraceBar.Value = (int)Math.Round(level * 10);
                 Assert.Equal(level + (24 - level) / 4, chart.Series[0].Points[2].YValues[0], 6);
                 int px = (int)Math.Round(chart.ChartAreas[0].AxisX.ValueToPixelPosition(24));
-                Invoke(chart, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, px, (int)Math.Round(y.ValueToPixelPosition(chart.Series[0].Points[2].YValues[0])), 0));
-                Invoke(chart, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, px, py, 0));
-                Invoke(chart, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, px, py, 0));
+                StandIn.Invoke(chart, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, px, (int)Math.Round(y.ValueToPixelPosition(chart.Series[0].Points[2].YValues[0])), 0));
+                StandIn.Invoke(chart, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, px, py, 0));
+                StandIn.Invoke(chart, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, px, py, 0));
                 Assert.Equal(1000, ratio.ValueTraceBar.Value);
                 byte bypass;
                 lock (sd) bypass = sd.privateData.Input[1].Compressor.Bypass;

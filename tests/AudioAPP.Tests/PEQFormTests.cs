@@ -73,8 +73,8 @@ namespace AudioAPP.Tests
                 DataPoint point = chart.Series[0].Points[2];
                 MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, (int)Math.Round(chart.ChartAreas[0].AxisX.ValueToPixelPosition(point.XValue)),
                     (int)Math.Round(chart.ChartAreas[0].AxisY.ValueToPixelPosition(point.YValues[0])), 0);
-                Invoke(chart, "OnMouseDown", e);
-                Invoke(chart, "OnMouseUp", e);
+                StandIn.Invoke(chart, "OnMouseDown", e);
+                StandIn.Invoke(chart, "OnMouseUp", e);
                 Assert.Equal(1, Get<ComboText>(frm, "cmtEQType").Combo_Box.SelectedIndex);
                 Assert.Equal(0, dev.privateData.Input[1].Equalizer[3].Type);
                 Assert.Equal(1, dev.privateData.Input[1].Equalizer[1].Type);
@@ -249,13 +249,7 @@ namespace AudioAPP.Tests
 
         private static void Click(Control control)
         {
-            Invoke(control, "OnClick", EventArgs.Empty);
-        }
-
-        // Calls a control's protected event raiser, as the window's messages do.
-        private static void Invoke(Control control, string method, EventArgs e)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+            StandIn.Invoke(control, "OnClick", EventArgs.Empty);
         }
 
         private static T Get<T>(object o, string name)

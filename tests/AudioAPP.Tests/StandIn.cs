@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using AudioAPP.Device;
@@ -63,6 +64,12 @@ namespace AudioAPP.Tests
             dev.CheckSysPsw();
             WaitUntil(() => loaded || dev.CheckPswStatus == 1);
             return dev;
+        }
+
+        // Calls a control's protected event raiser (OnClick, OnKeyPress, OnMouseDown...), as the window's messages do.
+        public static void Invoke(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
         // Waits for every queued command to be answered.
