@@ -1,5 +1,5 @@
 // Stand-in for the RP48 network DSP audio processor (this machine has none).
-// It speaks the protocol of PLAN.md "Wire formats": UDP port 8234 for scan and address change,
+// It speaks the RP48 protocol: UDP port 8234 for scan and address change,
 // TCP port 8234 on each device's address for everything else. It does no audio processing:
 // it keeps each device's Pubic_Data and Private_Data and computes levels from them.
 using System;

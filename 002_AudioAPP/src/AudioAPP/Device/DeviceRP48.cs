@@ -1,304 +1,782 @@
 using System;
-using System.IO;
-using System.Net.Sockets;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
 using System.Runtime.InteropServices;
-using System.Windows.Forms;
-using AudioAPP.Protocol;
+using System.Net.Sockets;
+using System.Net;
 using AudioAPP.Data;
+using System.IO;
+using AudioAPP.Device;
+
 
 namespace AudioAPP.Device
 {
-    /// <summary>
-    /// 设备基类
-    /// </summary>
-    public abstract class BaseDevice
+    public class DeviceRP48 : BaseDevice
     {
-        public const byte CHANNELNO_INVALID = 255;
-        public const byte PRODUCTID_LEN = 2;
-        public const int DISConnect_Times = 3000;
+        #region 数据协议声明
 
-        private TcpClient deviceTCP;
-        private NetworkStream nsStream;
+        //通信协议包头长度:包头、长度、ProductID 
+        public const ushort MSG_HEADER_LEN = 4;
+        //数据字段长度
+        public const ushort MSG_DATA_LEN = 1350;
+        //设备ID长度
+        public const byte DEVICEID_LEN = 6;
+        //通道标签长度
+        public const byte CHLableLenght = 16;
 
-        public byte InchannelNum;      //输入通道数
-        public byte OutchannnelNum;    //输出通道数
-        public byte SelInChannelNo;    //当前选中输入通道
-        public byte SelOutChannelNo;   //当前选中输出通道
+        //通信协议 CommandID定义
+        //6 通道设备操作 
+        public const byte CMD_SINE_TEST = 1;                       //正弦波测试
+        public const byte CMD_MUTE = 2;                            //静音
+        public const byte CMD_VOLUME = 3;                          //音量大小
+        public const byte CMD_INSOURCE = 4;                        //输入音源
+        public const byte CMD_NOISEGATE = 5;                       //噪音门
+        public const byte CMD_PHASE = 6;                           //极性
+        public const byte CMD_DIVIDER = 7;                         //高低通
+        public const byte CMD_EQUALIZER = 8;                       //均衡
+        public const byte CMD_COMPRESSOR = 9;                      //压限
+        public const byte CMD_DELAY = 10;                          //延时
+        public const byte CMD_LIMIT = 11;                          //限幅
+        public const byte CMD_OUTMIXVOL = 12;                      //混音矩阵
+        public const byte CMD_GROUP = 13;                          //通道分组
+        public const byte CMD_GETLEVEL = 14;                       //获取输入输出音频电平状态
+        public const byte CMD_GETCOMPRE = 15;                      //获取压缩器压缩程度         
 
-        public MsgNotifyEvent MsgNotifyMethod;
-        public DeviceDataEvent DeviceDataShow;
+        //PC与PX协议命令ID定义    
+        public const byte CMD_SCANDEVICE = 0x80;                    //PC广播扫描设备   
+        public const byte CMD_GETPUBDATA = 0x81;                    //获取公共数据
+        public const byte CMD_GETPRIMODE = 0x82;                    //获取指定预设值C数据集
+        public const byte CMD_GETPRESTA = 0x83;                     //获取预设状态
+        public const byte CMD_SETPREDTA = 0x84;                     //预设界面设置模式C是否下各种设置效果
+        public const byte CMD_DOPRE = 0x85;                         //执行预设
+        public const byte CMD_SAVEPRE = 0x86;                       //保存预设
+        public const byte CMD_PREON = 0x87;                         //使用/不使用预设
+        public const byte CMD_SETADDR = 0x88;                       //设置设备IP地址、掩码、网关、端口号以及是否为DHCP模式
+        public const byte CMD_SETNAME = 0x89;                       //设置设备名称和所在位置
+        public const byte CMD_SETLABEL = 0x8A;                      //设置各个通道标签
+        public const byte CMD_DELDEV = 0x8B;                        //重置设备
+        public const byte CMD_SYSPASSWORD = 0x8C;                   //设置\查询系统密码
+        public const byte CMD_PNLPASSWORD = 0x8D;                   //设置\查询面板密码
 
-        private DEVICE_STATUS deviceStatus;
-        public DEVICE_STATUS DeviceStatus
+        public const byte CMD_APP_BEGIN = 0xE0;                     //APP通用命令首地址
+        public const byte CMD_APP_SWITCHCHANNEL = 0xE1;             //APP界面切换轮询数据查询命令
+        public const byte CMD_APP_PANEL_COMMAND = 0xE2;             //APP面板命令
+        public const byte CMD_APP_UPDATE_PRIVATE = 0xFE;           //命令为CMD_DOPRE（设置预设）执行更新Private数据
+        public const byte ctrlSaveDev = CMD_GETPRIMODE;              //预设数据同步
+
+        //通道命令(与CMD_*对应)
+        public enum CODE : byte
         {
-            get { return deviceStatus; }
-            set { deviceStatus = value; }
+            CMD_InputMute = CMD_MUTE,
+            CMD_InputGain = CMD_VOLUME,
+            CMD_InputSource = CMD_INSOURCE,
+            CMD_InputNoiseGate = CMD_NOISEGATE,
+            CMD_InputPhase = CMD_PHASE,
+            CMD_InputEQ = CMD_EQUALIZER,
+            CMD_InputCompressor = CMD_COMPRESSOR,
+            CMD_InputDelay = CMD_DELAY,
+            CMD_IOPara_CHG = CMD_GROUP,
+            REP_INPUT_LVL = CMD_GETLEVEL,
+            REP_INCOMP_GR = CMD_GETCOMPRE,
+            CMD_InputTime = CMD_GETPUBDATA,
+            CMD_Program_CHG = CMD_GETPRIMODE,
+            CMD_InputLabel = CMD_SETLABEL,
+            CMD_SelChannel = CMD_APP_SWITCHCHANNEL,
+            CMD_MachinePara_CHG = CMD_APP_PANEL_COMMAND,
         }
 
-        public event MsgNotifyEvent SetMsgNotifyMethod
+        //产品命令(与CMD_*对应)
+        public enum PRODUCT_CMD : byte
         {
-            add
+            CMD_SET_BLOCK_COMPRESSOR = CMD_COMPRESSOR,
+            CMD_READ_PARAM = CMD_GETPUBDATA,
+            CMD_WRITE_PARAM = CMD_GETPRIMODE,
+            CMD_READ_PARAM_IN_PROGRAM = CMD_SETLABEL,
+            CMD_OPEN_DIALOG = CMD_APP_SWITCHCHANNEL,
+        }
+
+        #endregion
+
+        #region 协议结构
+
+        //协议数据结构(最大数据长度为） 
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 1)]
+        [Serializable]
+        public struct DEVICE_MESSAGE
+        {
+            public ushort header;
+            public ushort datalen;
+            public ushort productid;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = DEVICEID_LEN)]
+            public byte[] deviceid;
+            public byte commandid;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = MSG_DATA_LEN)]
+            public byte[] data;
+
+            public DEVICE_MESSAGE(UInt16 bufferlen = MSG_DATA_LEN)
             {
-                MsgNotifyMethod += value;
+                header = 0x55ff;
+                productid = 0xFFFF;
+                deviceid = Enumerable.Repeat((byte)0, DEVICEID_LEN).ToArray();
+                commandid = 0x00;
+                datalen = (ushort)(10 + bufferlen);
+                data = new byte[MSG_DATA_LEN];
             }
-            remove
+
+            //设置检验码
+            public void CheckSum()
             {
-                MsgNotifyMethod -= value;
+                ushort sum = 0;
+                sum = (byte)(datalen >> 8);
+                sum += (byte)(datalen);
+                sum += (byte)(productid >> 8);
+                sum += (byte)(productid);
+                for (int i = 0; i < deviceid.Length; i++)
+                {
+                    sum += deviceid[i];
+                }
+                sum += commandid;
+                int datalength = datalen - 10;
+                for (int i = 0; i < datalength; i++)
+                {
+                    sum += data[i];
+                }
+                data[datalen - 10] = (byte)(sum);
             }
         }
 
-        public void ClearNotifyMothod()
+        //设备返回结果定义
+        public enum DEVICE_RESULT
         {
-            while (MsgNotifyMethod != null)
-            {
-                MsgNotifyMethod -= MsgNotifyMethod;
-            }
+            NO_ERROR = 0,                               //处理正常
+            CRC_ERROR = 1,                              //CRC不正确
+            NOT_HANDLED = 2,                            //未处理
+            OVER_FLOW_ERROR = 3                         //协议长度超出范围       
         }
 
-        public string DeviceAddressIP
+
+        #endregion
+
+        #region 全局变量定义
+
+        public Pubic_Data publicData;                                       //公用数据模型
+        public Private_Data privateData;                                    //项目C预设数据模型
+        public DeviceThread deviceThread;                                    //通信线程
+
+        private byte[] RecvBuff = new byte[4050];                           //接收缓冲区
+        private byte[] tmpRecvBuff = new byte[4050];                        //临时接收缓冲区
+        private int iTotalLen = 0;                                          //待处理数据总长度
+        public List<DEVICE_MESSAGE> LstSendMsg = new List<DEVICE_MESSAGE>();//待发送命令列表
+        public byte[] DeviceID = new byte[DEVICEID_LEN];                    //设备MAC地址
+
+        private byte[] byTempBuff = new byte[MSG_DATA_LEN + MSG_HEADER_LEN];
+        public long LastCmdTime = 0;                                        //上一次命令发送时间
+
+      
+        public bool IsDocReading = false;                                   //正在读取预设状态
+        public int CurDocIndex = 255;                                       //用于判断最新一条预设状态是否为当前选中预设
+
+        public const int ProjectDoc_Num = 20;                               //项目文档数量
+
+        public static UInt16[] EQFreDefault = new UInt16[] { 63, 126, 252, 504, 1008, 2016, 4032 };  //均衡中心频率默认值
+
+        public ushort usSINEFrequency = 0;                                  //记录正弦波频率
+
+        //接收数据对象
+        DEVICE_MESSAGE RecvMsg = new DEVICE_MESSAGE(1);                     //对象声明
+
+        private int DEVSYSPSW_Len = 6;                                      //系统密码长度
+
+
+        #endregion
+
+        #region 构造函数
+
+        public DeviceRP48()
         {
-            get { return DeviceIP; }
-            set { DeviceIP = value; }
+            //初始化变量
+            publicData=new Pubic_Data(this.InchannelNum,this.OutchannnelNum);
+            privateData = new Private_Data(this.InchannelNum, this.OutchannnelNum, 7);
+           
         }
 
-        public bool IsDeleted = false;
-        public string DeviceIP = "0.0.0.0";
-        public string DeviceMAC = "00-00-00-00-00-00";
-        public string GateWayIP = "";
-        public string SubMask = "";
-        public UInt16 ProductID = 65535;
-        public string DeviceName = "";
-        public string DevSysPassword = "";
-        public string DeviceLocation = "";
-        public byte DeviceMute = 0;
-        public UInt16 DeviceVolume = 600;
-        public byte DevGroupID = 0;
-        public byte SoftVer = 0;
-        public byte FireWareVer = 0;
-        public byte HardwareVer = 0;
-        public int DevicePort = 8234;
-        private readonly object tcpLock = new object();
-        public long LastRecvDataTicks = 0L;
-        public byte Equalizer_NUM = 7;
-        public int DevDocumentNum = 16;
-        public byte CheckPswStatus = 0;
-
-        public BaseDevice()
+        public DeviceRP48(byte InChNum,byte OutChNum)
         {
-            InchannelNum = 4;
-            OutchannnelNum = 8;
-            SelInChannelNo = 0;
-            SelOutChannelNo = 0;
-            DeviceStatus = DEVICE_STATUS.DisConnected;
+            //赋值输入通道个数
+            this.InchannelNum = InChNum;
+            this.OutchannnelNum = OutChNum;
+            //初始化变量
+            publicData = new Pubic_Data(4, 8);
+            privateData = new Private_Data(4, 8, 7);
         }
 
-        public virtual void StartDeviceThread()
-        {
-        }
+        #endregion
 
-        public virtual void StopDeviceThread()
-        {
-        }
+        #region 设备自定义功能
 
-        /// <summary>
-        /// 结构体转字节流
-        /// </summary>
-        public byte[] StructToBytes(object obj)
+        //更新设备IP地址等
+        public override bool UpdateDevIP(object msg)
         {
-            int size = Marshal.SizeOf(obj);
-            byte[] bytes = new byte[size];
-            IntPtr structPtr = Marshal.AllocHGlobal(size);
-            Marshal.StructureToPtr(obj, structPtr, false);
-            Marshal.Copy(structPtr, bytes, 0, size);
-            Marshal.FreeHGlobal(structPtr);
-            return bytes;
-        }
-
-        /// <summary>
-        /// 字节流转结构体
-        /// </summary>
-        public object BytesToStruct(byte[] bytes, int length, Type type)
-        {
-            int size = Marshal.SizeOf(type);
-            if (length < 0)
-            {
-                throw new ArgumentOutOfRangeException("length");
-            }
-            int copyLen = Math.Min(length, size);
-            IntPtr structPtr = Marshal.AllocHGlobal(size);
-            Marshal.Copy(bytes, 0, structPtr, copyLen);
-            object obj = Marshal.PtrToStructure(structPtr, type);
-            Marshal.FreeHGlobal(structPtr);
-            return obj;
-        }
-
-        public virtual bool SavePriDataToBinFile(object data = null, string filename = null)
-        {
-            return false;
-        }
-
-        public virtual object GetPriDataFromBinFile(string fielname, Type type)
-        {
-            return null;
-        }
-
-        public virtual void SendMsgToDevice(UInt16 commandid, byte channelno, object param, int length = 0)
-        {
-        }
-
-        public virtual void RecvMsgFromDevice()
-        {
-        }
-
-        public virtual bool UpdateDevIP(object msg)
-        {
-            return false;
-        }
-
-        /// <summary>
-        /// 连接设备
-        /// </summary>
-        public bool ConnectToServer()
-        {
-            if (DeviceIP == "")
+            if (msg == null)
             {
                 return false;
             }
-            if (deviceTCP != null && DeviceStatus == DEVICE_STATUS.Connected)
-            {
-                nsStream.Close();
-                deviceTCP.Close();
-                nsStream = null;
-                deviceTCP = null;
-            }
+            //填充报文
+            byte[] byteMsg = StructToBytes(msg);
+            DEVICE_MESSAGE TcpMsg = new DEVICE_MESSAGE((ushort)(byteMsg.Length));
+            TcpMsg.commandid = CMD_SETADDR;
+            TcpMsg.productid = this.ProductID;
+            Array.Copy(this.DeviceID, TcpMsg.deviceid, this.DeviceID.Length);
+            Array.Copy(byteMsg, TcpMsg.data, byteMsg.Length);
+            TcpMsg.CheckSum();
+            byte[] buff = PublicData.StructToBytes(TcpMsg);
+            int datalen = TcpMsg.datalen + MSG_HEADER_LEN;
+
+            //广播到局域网
+            UdpClient udpClient = new UdpClient(new IPEndPoint(IPAddress.Any, 8888));
+            //设置发送及接收数据超时时间，表示可以等待时间，
+            udpClient.Client.SendTimeout = 1000;
+            udpClient.Client.ReceiveTimeout = DISConnect_Times;
+
+            udpClient.EnableBroadcast = true;
+            IPEndPoint iep = new IPEndPoint(PublicData.ScanAddress, 8234);
+            //发送数据
             try
             {
-                deviceTCP = new TcpClient(DeviceIP, DevicePort);
-                deviceTCP.ReceiveTimeout = 2000;
-                deviceTCP.SendTimeout = 1000;
-                nsStream = deviceTCP.GetStream();
-            }
-            catch (IOException)
-            {
-                CloseConnection();
-            }
-            catch
-            {
-                if (null == deviceTCP)
+                int sendLen = udpClient.Send(buff, datalen, iep);
+                //显示发送数据
+                if (DeviceDataShow != null)
                 {
-                    return false;
+                    DeviceDataShow(0, "**************", buff, datalen);
                 }
-                CloseConnection();
-                return false;
-            }
-            DeviceStatus = DEVICE_STATUS.Connected;
-            IsDeleted = false;
-            return true;
-        }
-
-        /// <summary>
-        /// 发送数据到设备
-        /// </summary>
-        public void SendBufferToDevice(byte[] DataBuffer, int DataLen)
-        {
-            if (null == deviceTCP)
-            {
-                return;
-            }
-            lock (deviceTCP)
-            {
-                try
+                //接收数据
+                byte[] recBytes = udpClient.Receive(ref iep);
+                udpClient.Close();
+                if (recBytes != null && recBytes.Length > 0 && recBytes.Length <= Marshal.SizeOf(typeof(DEVICE_MESSAGE)))
                 {
-                    nsStream.Write(DataBuffer, 0, DataLen);
+                    //显示接收数据
                     if (DeviceDataShow != null)
                     {
-                        DeviceDataShow(0, DeviceIP, DataBuffer, DataLen);
+                        DeviceDataShow(1, "**************", recBytes, recBytes.Length);
+                    }
+                    //转为结构体
+                    DEVICE_MESSAGE recMsg = new DEVICE_MESSAGE(1);
+                    recMsg = (DEVICE_MESSAGE)BytesToStruct(recBytes, recBytes.Length, recMsg.GetType());
+                    //验证数据
+                    if (recMsg.commandid == CMD_SETADDR && recMsg.data[0] == 0)
+                    {
+                        return true;
                     }
                 }
-                catch (IOException)
-                {
-                    CloseConnection();
-                }
-                catch (Exception)
-                {
-                }
             }
+            catch (Exception ex)
+            {
+                udpClient.Close();
+            }
+            return false;
         }
 
-        /// <summary>
-        /// 从设备接收数据
-        /// </summary>
-        public int RecvBufferFromDevice(byte[] databuffer, int Offset, int datalen)
+        //保存预设至Bin文件
+        public override bool SavePriDataToBinFile(object data = null, string filename = null)
         {
-            if (null == deviceTCP)
-            {
-                return 0;
-            }
-            int recvLen = 0;
-            lock (tcpLock)
-            {
-                try
-                {
-                    if (nsStream.DataAvailable)
-                    {
-                        recvLen = nsStream.Read(databuffer, Offset, datalen);
-                        if (recvLen > 0 && DeviceDataShow != null)
-                        {
-                            byte[] showBuffer = new byte[recvLen];
-                            Array.Copy(databuffer, Offset, showBuffer, 0, recvLen);
-                            DeviceDataShow(1, DeviceIP, showBuffer, recvLen);
-                        }
-                    }
-                    else
-                    {
-                        //发送空数据检测连接状态
-                        byte[] probe = new byte[1];
-                        nsStream.Write(probe, 0, 0);
-                    }
-                }
-                catch (IOException)
-                {
-                    CloseConnection();
-                }
-                catch
-                {
-                }
-            }
-            return recvLen;
-        }
-
-        /// <summary>
-        /// 关闭连接
-        /// </summary>
-        public void CloseConnection()
-        {
-            DeviceStatus = DEVICE_STATUS.DisConnected;
             try
             {
-                if (nsStream != null)
-                {
-                    nsStream.Close();
-                    nsStream = null;
-                }
-                if (deviceTCP != null)
-                {
-                    deviceTCP.Close();
-                    deviceTCP = null;
-                }
+                byte[] bytedata = StructToBytes(data);
+                FileStream fs = new FileStream(filename, FileMode.OpenOrCreate);
+                BinaryWriter writer = new BinaryWriter(fs);
+                writer.Write(bytedata, 0, bytedata.Length);
+                writer.Close();
+                fs.Close();
+                return true;
             }
-            catch (Exception)
+            catch(Exception ex)
             {
+                return false;
             }
-            IsDeleted = true;
         }
 
-        /// <summary>
-        /// 设备连接状态
-        /// </summary>
-        public enum DEVICE_STATUS
+        //通过Bin文件获取预设
+        public override object GetPriDataFromBinFile(string fielname, Type type)
         {
-            Connected = 0,
-            DisConnected = 1,
-        };
+            byte[] bytedata;
+            object data = null;
+            try
+            {
+                FileStream fs = new FileStream(fielname, FileMode.Open);
+                BinaryReader reader = new BinaryReader(fs);
+                bytedata = new byte[fs.Length];
+                reader.Read(bytedata, 0, (int)fs.Length);
+                data = BytesToStruct(bytedata, bytedata.Length, type);
+                reader.Close();
+                fs.Close();
+            }
+            catch(Exception ex)
+            {
+            }
+            return data;
+        }
+        
+        //启动设备线程
+        public override void StartDeviceThread()
+        {
+            deviceThread=new DeviceThread(this);
+            deviceThread.StartThread();
+        }
+
+        //停止设备线程
+        public override void StopDeviceThread()
+        {
+            if (deviceThread != null)
+            {
+                deviceThread.AbortThread();
+            }
+        }
+
+        #endregion
+
+        #region 设备通信接口（发送命令）
+
+        //分组
+        public void UpdateChannelByGroup(UInt16 commandid, byte channelno)
+        {
+            int channelno2 = 0;
+            int inOrOut = 0;
+            switch (commandid)
+            {
+                case CMD_MUTE:
+                case CMD_VOLUME:
+                case CMD_PHASE:
+                    if (channelno >= 3 && channelno <= 10)
+                    {
+                        channelno2 = channelno - 3;
+                        inOrOut = 0;
+                    }
+                    else if (channelno >= 11 && channelno <= 18)
+                    {
+                        channelno2 = channelno - 11;
+                        inOrOut = 1;
+                    }
+                    break;
+                case CMD_NOISEGATE:
+                case CMD_DIVIDER:
+                case CMD_EQUALIZER:
+                case CMD_COMPRESSOR:
+                case CMD_DELAY:
+                case CMD_LIMIT:
+                    if (channelno >= 0 && channelno <= 7)
+                    {
+                        channelno2 = channelno;
+                        inOrOut = 0;
+                    }
+                    else if (channelno >= 8 && channelno <= 15)
+                    {
+                        channelno2 = channelno - 8;
+                        inOrOut = 1;
+                    }
+                    break;
+                default: return;
+            }
+            //对应通道in/out模块
+            if (inOrOut == 0)   //输入
+            {
+                for (int i = 0; i < this.InchannelNum; i++)
+                {
+                    if (i == channelno2) //数据处理
+                    {
+                        continue;
+                    }
+                    if (privateData.Input[channelno2].Group[0] > 0 && privateData.Input[i].Group[0] == privateData.Input[channelno2].Group[0])
+                    {
+                        privateData.Input[i].Gain = privateData.Input[channelno2].Gain;
+                    }
+                    if (privateData.Input[channelno2].Group[1] > 0 && privateData.Input[i].Group[1] == privateData.Input[channelno2].Group[1])
+                    {
+                        privateData.Input[i].Phase = privateData.Input[channelno2].Phase;
+                    }
+                    if (privateData.Input[channelno2].Group[2] > 0 && privateData.Input[i].Group[2] == privateData.Input[channelno2].Group[2])
+                    {
+                        privateData.Input[i].Mute = privateData.Input[channelno2].Mute;
+                    }
+                    if (privateData.Input[channelno2].Group[3] > 0 && privateData.Input[i].Group[3] == privateData.Input[channelno2].Group[3])
+                    {
+                        privateData.Input[i].Hpf = privateData.Input[channelno2].Hpf;
+                    }
+                    if (privateData.Input[channelno2].Group[4] > 0 && privateData.Input[i].Group[4] == privateData.Input[channelno2].Group[4])
+                    {
+                        privateData.Input[i].Lpf = privateData.Input[channelno2].Lpf;
+                    }
+                    if (privateData.Input[channelno2].Group[5] > 0 && privateData.Input[i].Group[5] == privateData.Input[channelno2].Group[5])
+                    {
+                        privateData.Input[i].Equalizer = privateData.Input[channelno2].Equalizer;
+                    }
+                    if (privateData.Input[channelno2].Group[6] > 0 && privateData.Input[i].Group[6] == privateData.Input[channelno2].Group[6])
+                    {
+                        privateData.Input[i].Compressor = privateData.Input[channelno2].Compressor;
+                    }
+                    if (privateData.Input[channelno2].Group[7] > 0 && privateData.Input[i].Group[7] == privateData.Input[channelno2].Group[7])
+                    {
+                        privateData.Input[i].NoiseGate = privateData.Input[channelno2].NoiseGate;
+                    }
+                    if (privateData.Input[channelno2].Group[8] > 0 && privateData.Input[i].Group[8] == privateData.Input[channelno2].Group[8])
+                    {
+                        privateData.Input[i].Delay = privateData.Input[channelno2].Delay;
+                    }
+                }
+            }
+            if (inOrOut == 1)     //输出
+            {
+                for (int i = 0; i < this.OutchannnelNum; i++)
+                {
+                    if (i == channelno2) //数据处理
+                    {
+                        continue;
+                    }
+                    if (privateData.Output[channelno2].Group[0] > 0 && privateData.Output[i].Group[0] == privateData.Output[channelno2].Group[0])
+                    {
+                        privateData.Output[i].Gain = privateData.Output[channelno2].Gain;
+                    }
+                    if (privateData.Output[channelno2].Group[1] > 0 && privateData.Output[i].Group[1] == privateData.Output[channelno2].Group[1])
+                    {
+                        privateData.Output[i].Phase = privateData.Output[channelno2].Phase;
+                    }
+                    if (privateData.Output[channelno2].Group[2] > 0 && privateData.Output[i].Group[2] == privateData.Output[channelno2].Group[2])
+                    {
+                        privateData.Output[i].Mute = privateData.Output[channelno2].Mute;
+                    }
+                    if (privateData.Output[channelno2].Group[3] > 0 && privateData.Output[i].Group[3] == privateData.Output[channelno2].Group[3])
+                    {
+                        privateData.Output[i].Hpf = privateData.Output[channelno2].Hpf;
+                    }
+                    if (privateData.Output[channelno2].Group[4] > 0 && privateData.Output[i].Group[4] == privateData.Output[channelno2].Group[4])
+                    {
+                        privateData.Output[i].Lpf = privateData.Output[channelno2].Lpf;
+                    }
+                    if (privateData.Output[channelno2].Group[5] > 0 && privateData.Output[i].Group[5] == privateData.Output[channelno2].Group[5])
+                    {
+                        privateData.Output[i].Equalizer = privateData.Output[channelno2].Equalizer;
+                    }
+                    if (privateData.Output[channelno2].Group[6] > 0 && privateData.Output[i].Group[6] == privateData.Output[channelno2].Group[6])
+                    {
+                        privateData.Output[i].Compressor = privateData.Output[channelno2].Compressor;
+                    }
+                    if (privateData.Output[channelno2].Group[7] > 0 && privateData.Output[i].Group[7] == privateData.Output[channelno2].Group[7])
+                    {
+                        privateData.Output[i].Limit = privateData.Output[channelno2].Limit;
+                    }
+                    if (privateData.Output[channelno2].Group[8] > 0 && privateData.Output[i].Group[8] == privateData.Output[channelno2].Group[8])
+                    {
+                        privateData.Output[i].Delay = privateData.Output[channelno2].Delay;
+                    }
+                }
+            }
+        }
+
+        //生成发送数据包并发送
+        public override void SendMsgToDevice(UInt16 commandid, byte channelno, object param, int length = 0)
+        {
+            PublicData.IsSaveProject = true;           //在处理画面通道控件时，置项目参数有变化
+
+            //填充报文
+            byte[] byteMsg = null;
+            int srcdatalen=0;
+            byte dataoffset=0;
+
+            //如果命令有使用数据，将结构体转为byte[]
+            if (param != null)
+            {
+                byteMsg = StructToBytes(param);
+                //分组处理
+                UpdateChannelByGroup(commandid, channelno);
+            }
+            else
+            {
+                byteMsg= new byte[1];
+            }
+            //dataOffset
+            dataoffset = channelno == 0xFF ? (byte)0 : (byte)1;
+            srcdatalen = length == 0 ? byteMsg.Length : length;
+            if (param == null)
+            {
+                srcdatalen = 0;
+            }
+            //二次封装数据包，包体中包含：通道编号、数据  常用
+            DEVICE_MESSAGE TcpMsg = new DEVICE_MESSAGE((UInt16)(srcdatalen + dataoffset));
+            TcpMsg.commandid = (byte)commandid;
+            TcpMsg.productid = this.ProductID;
+            Buffer.BlockCopy(this.DeviceID, 0, TcpMsg.deviceid, 0, this.DeviceID.Length);
+            if (channelno != 0xFF)
+            {
+                TcpMsg.data[0] = (byte)channelno;
+            }
+            Buffer.BlockCopy(byteMsg, 0, TcpMsg.data, dataoffset, srcdatalen);
+            TcpMsg.CheckSum();
+
+            if ((DeviceStatus == DEVICE_STATUS.Connected) && (commandid < CMD_APP_BEGIN))
+            {
+                //插入接收端信息
+                if (MsgNotifyMethod != null && DeviceStatus != DEVICE_STATUS.Connected)
+                {
+                    MsgNotifyMethod(TcpMsg);
+                }
+                //发送缓冲区中无数据则直接发送   
+                //上一次连续发送数据时间
+                lock (LstSendMsg)
+                {
+                    LastCmdTime = PublicData.GetTickCount();
+                    LstSendMsg.Add(TcpMsg);
+                    if (LstSendMsg.Count == 1)
+                    {
+                        //发送第一条命令
+                        byte[] buf = StructToBytes(TcpMsg);
+                        this.SendBufferToDevice(buf, TcpMsg.datalen + MSG_HEADER_LEN);
+                    }
+                }
+            }
+            else
+            {
+                if (MsgNotifyMethod != null)
+                {
+                    MsgNotifyMethod(TcpMsg);
+                }
+                if (DeviceDataShow != null)
+                {
+                    byte[] buf = StructToBytes(TcpMsg);
+                    byte[] sendbuffer = new byte[TcpMsg.datalen + MSG_HEADER_LEN];
+                    Array.Copy(buf, sendbuffer, sendbuffer.Length);
+                    DeviceDataShow(1, "**************", sendbuffer, sendbuffer.Length);
+                }
+            }
+        }
+
+        //生成发送数据包并发送
+        public void SendMsgToDev()
+        {
+            DEVICE_MESSAGE tcpMsg;
+            lock (LstSendMsg)
+            {
+                //删除第一条命令，设备的各个模块独立，所以不存在错序
+                if (LstSendMsg.Count > 0)
+                {
+                    tcpMsg = LstSendMsg[0];
+                    LstSendMsg.RemoveAt(0);
+                    //如批量发送命令则再次发送
+                    if (LstSendMsg.Count > 0)
+                    {
+                        //发送第一条命令
+                        tcpMsg = LstSendMsg[0];
+                        byte[] buf = StructToBytes(tcpMsg);
+                        this.SendBufferToDevice(buf, tcpMsg.datalen + MSG_HEADER_LEN);
+                    }
+                }
+            }
+        }
+
+        //读取通信线程中数据并解析处理
+        public override void RecvMsgFromDevice()
+        {
+            int recvLen = RecvBufferFromDevice(RecvBuff, (int)iTotalLen, (int)(RecvBuff.Length - iTotalLen));
+            if (recvLen > 0)
+            {
+                LastRecvDataTicks = PublicData.GetTickCount();
+            }
+            iTotalLen += recvLen;
+            if (iTotalLen <= 0)
+            {
+                //无数据需处理
+                return;
+            }
+            //接收缓冲区已满，清空
+            if (iTotalLen >= RecvBuff.Length)
+            {
+                Array.Clear(RecvBuff, 0, RecvBuff.Length);
+                iTotalLen = 0;
+                SendMsgToDev();
+                return;
+            }
+            //解析报文
+            int offset = 0;
+
+            //循环处理数据
+            while (iTotalLen > 0)
+            {
+                //包头不完整，等待后续数据
+                if (iTotalLen < MSG_HEADER_LEN)
+                {
+                    break;
+                }
+                //检测第一、二个字节是否符合，先检测包头
+                if (RecvBuff[offset] != 0xFF || RecvBuff[offset + 1] != 0x55)
+                {
+                    ++offset;
+                    --iTotalLen;
+                    continue;
+                }
+                //临时缓冲区设置为0
+                Array.Clear(tmpRecvBuff, 0, tmpRecvBuff.Length);
+
+                //拷贝完整数据报文
+                Array.Copy(RecvBuff, offset, tmpRecvBuff, 0, iTotalLen);
+
+                int recvmsglen = 0;
+
+                //获取包头、数据长度，再检测总长度是否够
+                recvmsglen = RecvBuff[offset + 3];
+                recvmsglen <<= 8;
+                recvmsglen += RecvBuff[offset + 2];
+                //数据长度须在协议范围内（含ProductID、设备ID、命令ID及校验码）
+                if (recvmsglen < 10 || recvmsglen > MSG_DATA_LEN + 9)
+                {
+                    ++offset;
+                    --iTotalLen;
+                    continue;
+                }
+                recvmsglen += MSG_HEADER_LEN;
+                //是否满足一包数据长度
+                if (iTotalLen >= recvmsglen)
+                {
+                    RecvMsg = (DEVICE_MESSAGE)BytesToStruct(tmpRecvBuff, recvmsglen, RecvMsg.GetType());
+                    //获取checksum值
+                    byte checksum = RecvMsg.data[recvmsglen - MSG_HEADER_LEN - 9 - 1];
+                    //重新计算checksum
+                    RecvMsg.CheckSum();
+
+                    string strUuid = string.Format("{0:X2}-{1:X2}-{2:X2}-{3:X2}-{4:X2}-{5:X2}", RecvMsg.deviceid[0]
+                                          , RecvMsg.deviceid[1]
+                                          , RecvMsg.deviceid[2]
+                                          , RecvMsg.deviceid[3]
+                                          , RecvMsg.deviceid[4]
+                                          , RecvMsg.deviceid[5]);
+                    switch (RecvMsg.commandid)
+                    {
+                        case CMD_SYSPASSWORD:
+                            if (ProductID == RecvMsg.productid && strUuid.Equals(strUuid))
+                            {
+                                if (CheckPswStatus == 2)
+                                {
+                                    if (RecvMsg.data[0] == 0)
+                                    {
+                                        CheckPswStatus = 0;                      //验证通过
+                                        //获取公共数据
+                                        GetPublicData();
+                                    }
+                                    else
+                                    {
+                                        CheckPswStatus = 1;                      //验证失败
+                                        CloseConnection();                       //关闭连接
+                                    }
+                                }
+                            }
+                            break;
+                        case CMD_GETPUBDATA:
+                            if (ProductID == RecvMsg.productid && strUuid.Equals(strUuid))
+                            {
+                                //公用数据赋值
+                                publicData = (Pubic_Data)BytesToStruct(RecvMsg.data, RecvMsg.datalen - MSG_HEADER_LEN - DEVICEID_LEN, typeof(Pubic_Data));
+                                //获取当前预设值
+                                GetPrivateData(0);
+                                //获取当前预设序号
+                                CurDocIndex = publicData.ProgramID;
+                            }
+                            break;
+                        case CMD_GETPRIMODE:
+                            if (ProductID == RecvMsg.productid && strUuid.Equals(strUuid))
+                            {
+                                //该预设为设置中最后一条查询的预设
+                                if (CurDocIndex == publicData.ProgramID)
+                                {
+                                    //C预设赋值
+                                    privateData = (Private_Data)BytesToStruct(RecvMsg.data, RecvMsg.datalen - MSG_HEADER_LEN - DEVICEID_LEN, typeof(Private_Data));
+                                    //取反
+                                    privateData.NettoHostByteOrder();
+                                }
+                            }
+                            break;
+                        case CMD_DOPRE:
+                            if (ProductID == RecvMsg.productid && strUuid.Equals(strUuid))
+                            {
+                                //更新公用数据中使用预设
+                                publicData.ProgramID = (byte)CurDocIndex;
+                                privateData = (Private_Data)BytesToStruct(RecvMsg.data, RecvMsg.datalen - MSG_HEADER_LEN - DEVICEID_LEN, typeof(Private_Data));
+                                //取反
+                                privateData.NettoHostByteOrder();
+                                RecvMsg.commandid = CMD_GETPRIMODE;
+                            }
+                            break;
+                        case CMD_GETPRESTA:
+                            break;
+                        case CMD_SETPREDTA:
+                            break;
+                    }
+                    if (MsgNotifyMethod != null)
+                        MsgNotifyMethod(RecvMsg);
+                    //发送新的命令
+                    SendMsgToDev();
+
+                    iTotalLen -= recvmsglen;
+                    offset += recvmsglen;
+                }
+                else
+                {
+                    break;
+                }
+            }
+
+            //将剩余数据拷贝到接收缓冲区
+            Array.Copy(RecvBuff, offset, tmpRecvBuff, 0, iTotalLen);
+            Array.Clear(RecvBuff, 0, RecvBuff.Length);
+            Array.Copy(tmpRecvBuff, 0, RecvBuff, 0, iTotalLen);
+        }
+
+        //处理接收到的数据
+        private void DoRecvData(byte[] buffer)
+        {
+            DEVICE_MESSAGE TcpMsg = new DEVICE_MESSAGE(1);
+        }
+
+        #endregion
+
+        #region 发送通信协议命令
+
+        //验证设备登录密码
+        public void CheckSysPsw()
+        {
+            CHLabel psw = new CHLabel(CHLableLenght);
+            byte[] srcdata = null;
+            Array.Clear(psw.buffer, 0, psw.buffer.Length);
+            srcdata = Encoding.Default.GetBytes(DevSysPassword);
+            Array.Copy(srcdata, psw.buffer, srcdata.Length);
+
+            Array.Copy(srcdata, 0, psw.buffer, DEVSYSPSW_Len, srcdata.Length);
+            CheckPswStatus = 2;
+            SendMsgToDevice(CMD_SYSPASSWORD, 0xFF, psw, DEVSYSPSW_Len * 2);
+        }
+
+        //获取公用数据(编号)
+        public void GetPublicData()
+        {
+            SendMsgToDevice(CMD_GETPUBDATA, 0xFF, null, 0);
+        }
+
+        //获取CEQ预设值
+        public void GetPrivateData(byte DataIndex)
+        {
+            SendMsgToDevice(CMD_GETPRIMODE, 0xFF, DataIndex, 0);
+        }
+
+        //获取设备发射或接收电平总和
+        public void GetDeviceCirLevel()
+        {
+            SendMsgToDevice(CMD_GETLEVEL, 0xFF, null, 0);
+        }
+
+        //获取设备压缩器压缩程度
+        public void GetDeviceCompressionQuantity()
+        {
+            SendMsgToDevice(CMD_GETCOMPRE, 0xFF, null, 0);
+        }
+
+        #endregion
+       
     }
 }

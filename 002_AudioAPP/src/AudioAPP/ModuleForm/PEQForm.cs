@@ -1,686 +1,642 @@
-using AudioAPP.Device;
-using AudioControl;
 using System;
+using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Text;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using AudioControl;
+using AudioAPP.Device;
+using AudioAPP.Data;
 
 namespace AudioAPP.ModuleForm
 {
     public partial class PEQForm : ModuleBaseFrm
     {
-        private void CheckButton_Click(object sender, EventArgs e)
+        const int FREQUENCY_MAX = 22000;
+        const int FREQUENCY_MIN = 20;
+        const double GAIN_MAX = 15.0;
+        const double GAIN_MIN = -15.0;
+        bool bChartMouseDown = false;
+
+        int SelPointIndex = 0;
+        Series SelectedSeries = null;
+        int SelEQLineIndex = -1;
+        
+        Frequency_Divider HPFParam;
+        Frequency_Divider LPFParam;
+        EQ_Param[] EQMsgParam;
+        byte ChannelOffset = 0x00;
+        int EQBypassCount = 0;
+        Label[] LblEQValue;
+        CheckButton[] ChkButton;
+
+        int ChannelNum = 0;
+
+        public int CopyEQIndex = -1;
+        byte AllBypass = 0x01;
+        DeviceRP48 deviceRP48 = null;
+        DrawEQLine drawEQ = new DrawEQLine();
+
+        private IContainer components = null;
+
+        private Label label1;
+        private Panel panel1;
+        private Panel panel2;
+        private Panel panel9;
+        private Label label17;
+        private Label lblEQ6;
+        private Panel panel10;
+        private Label label19;
+        private Label lblEQ7;
+        private Panel panel8;
+        private Label label15;
+        private Label lblEQ5;
+        private Panel panel7;
+        private Label label13;
+        private Label lblEQ4;
+        private Panel panel6;
+        private Label label11;
+        private Label lblEQ3;
+        private Panel panel5;
+        private Label label9;
+        private Label lblEQ2;
+        private Panel pnlEQ1;
+        private Label label8;
+        private Label lblEQ1;
+        private Panel panel4;
+        private Label lblEQNo;
+        private Label label2;
+        private Button btnBypass;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart1;
+        private System.Windows.Forms.Button btnHPass;
+        private Button btnReset;
+        private Button btnPaste;
+        private Button btnEQCopy;
+        private Button btnEQSave;
+        private Button btnAllBypass;
+        private Button btnShowPoints;
+        private UI_EQParam UIEQ = new UI_EQParam();
+        private Button button3;
+        private Panel panel12;
+        private Label label12;
+        private Button btnLPass;
+        private Panel panel11;
+        private Label label10;
+        private Label label18;
+        private Label label16;
+        private CheckButton checkButton1;
+        private CheckButton checkButton8;
+        private CheckButton checkButton7;
+        private CheckButton checkButton6;
+        private CheckButton checkButton5;
+        private CheckButton checkButton4;
+        private CheckButton checkButton3;
+        private CheckButton checkButton2;
+        private NumTextBox ntxtGain;
+        private NumTextBox ntxtQValue;
+        private NumTextBox ntxtFre;
+        private NumTextBox ntxtLPass;
+        private NumTextBox ntxtHPass;
+        public Button BtnWinSize;
+        private Panel panel3;
+        private Panel panel13;
+
+        public bool WinSizeMax = false;
+        public int EQFrmWidth = 0;
+        public int EQFrmHeight = 0;
+        public int WinOffset = 0;
+        private ComboText cmtEQType;
+        private ComboText cmtHType;
+        private ComboText cmtLType;
+        private Panel panel17;
+        private Panel panel20;
+        private Panel panel22;
+        private Label label3;
+        private Label label4;
+
+        public PEQForm()
         {
-            int checkBut = Int32.Parse(((Button)sender).Parent.Tag.ToString()) - 1;
-            if (SelEQLineIndex == checkBut)
-            {
-                return;
-            }
-                
-            if (SelEQLineIndex >= 0)
-            {
-                ChkButton[SelEQLineIndex].SetButton.BackColor = Color.FromArgb(51, 51, 51);
-                if (!ChkButton[SelEQLineIndex].SetCheckBox.Checked)
-                {
-                    chart1.Series[SelEQLineIndex + 1].Enabled = false;
-                }
-            }
-            if (SelEQLineIndex != checkBut && SelEQLineIndex != -1)
-            {
-                theDevice.SendMsgToDevice((ushort)DeviceMessageDefine.MSG_CHANGE_INPUTCH, (byte)checkBut, InOutType, 0);
-            }
-            SelEQLineIndex = checkBut;
-            
-            SelectedSeries = chart1.Series[SelEQLineIndex + 1];
-            SelectedSeries.Enabled = true;
-            UpdateCurDevice();
-            ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
+            InitializeComponent();
+            InitUI();
+        }
+        public PEQForm(byte type) {
+            InitializeComponent();
+            InOutType = type;
+            InitUI();
+        }
+        public void InitUI()
+        {
+            SetFormStyle();
+            SetChildBtnStyle(panel2);
+            SetChildBtnStyle(panel11);
+            SetChildBtnStyle(panel4);
+            SetChildBtnStyle(panel12);
+            SetChildBtnStyle(panel13);
+            panel1.Top = panel2.Top;
+            panel1.Height = panel11.Top + panel11.Height;
+            panel3.BackColor = FrmBackColor;
+            panel2.BackColor = ChildControlColor;
+            panel11.BackColor = ChildControlColor;
+            panel4.BackColor = FrmBackColor;
+            panel12.BackColor = ChildControlColor;
 
-            ShowParam();
-            ChkButton[SelEQLineIndex].SetButton.BackColor = ChkButton[SelEQLineIndex].SetButton.FlatAppearance.BorderColor;
+            chart1.BackColor = Color.FromArgb(0, 0, 0);
+            chart1.ChartAreas[0].AxisX.TitleForeColor = Color.White;
+            chart1.ChartAreas[0].AxisX.LineColor = Color.White;
+            chart1.ChartAreas[0].AxisX.MajorGrid.LineColor = Color.FromArgb(102,102,102);
+            chart1.ChartAreas[0].AxisX.LabelStyle.ForeColor = Color.White;
 
-            SelectedSeries.Enabled = true;
+            chart1.ChartAreas[0].AxisY.TitleForeColor = Color.White;
+            chart1.ChartAreas[0].AxisY.LineColor = Color.White;
+            chart1.ChartAreas[0].AxisY.MajorGrid.LineColor = Color.FromArgb(102, 102, 102);
+            chart1.ChartAreas[0].AxisY.LabelStyle.ForeColor = Color.White;
 
+            chart1.ChartAreas[0].BackColor = Color.FromArgb(0, 0, 0);
+            chart1.Series[0].BorderColor = Color.Transparent;
+            for (int i = 0; i < chart1.Series.Count; i++)
+            {
+                chart1.Series[i].ChartType = SeriesChartType.Spline;
+                chart1.Series[i].Color = chart1.Series[i].BorderColor;
+                chart1.Series[i].BorderWidth = 2;
+            }
+            for (int i = 0; i < chart1.ChartAreas[0].AxisX.CustomLabels.Count; i++) {
+                chart1.ChartAreas[0].AxisX.CustomLabels[i].ForeColor = Color.White;
+            }
+
+            panel20.BackColor = FrmBackColor;
+            panel22.BackColor = FrmBackColor;
+            SetCheckButton_Click();
+            BtnWinSize.Top = btnClose.Top;
+            BtnWinSize.Left = btnClose.Left - BtnWinSize.Width - 3;
+            BtnWinSize.Width = btnClose.Width;
+            BtnWinSize.Height = btnClose.Height;
+            BtnWinSize.BringToFront();
+
+            btnShowPoints.BackColor = Color.FromArgb(51, 204, 51);
+
+            ntxtHPass.Top=47;
+            ntxtHPass.Left = 1;
+            ntxtHPass.Width = 149;
+            ntxtHPass.Height = 26;
+            ntxtHPass.NumberLabel.Dock = DockStyle.None;
+            ntxtHPass.NumberLabel.Left = 11;
+            ntxtHPass.NumberLabel.Top = 4;
+            ntxtLPass.Top = 47;
+            ntxtLPass.Left = 1;
+            ntxtLPass.Width = 149;
+            ntxtLPass.Height = 26;
+            ntxtLPass.NumberLabel.Dock = DockStyle.None;
+            ntxtLPass.NumberLabel.Left = 11;
+            ntxtLPass.NumberLabel.Top = 4;
+            cmtHType.Top = 86;
+            cmtHType.Left = 57;
+            cmtHType.Width = 87;
+            cmtHType.Height = 22;
+            cmtHType.BtnDown.Top = 2;
+            cmtHType.BtnDown.BackColor = Color.Black;
+            cmtHType.Combo_Text.BackColor = Color.Black;
+            cmtHType.Combo_Box.Width = cmtHType.Width;
+            cmtHType.Combo_Box.DropDownWidth = cmtHType.Width;
+            cmtHType.Combo_Text.Width =cmtHType.Width - 15;
+            cmtHType.Combo_Box.Top = 2;
+            cmtHType.BtnDown.Width = FREQUENCY_MIN;
+            cmtHType.BtnDown.Left = cmtHType.Width - cmtHType.BtnDown.Width;
+            cmtHType.BtnDown.Height = cmtHType.Height;
+            cmtHType.BtnDown.BackgroundImage = global::AudioAPP.Properties.Resources.ComboDown;
+            cmtHType.BtnDown.BackgroundImageLayout = ImageLayout.Zoom;
+            cmtLType.Top = 86;
+            cmtLType.Left = 57;
+            cmtLType.Width = 87;
+            cmtLType.Height = 22;
+            cmtLType.BtnDown.Top = 2;
+            cmtLType.BtnDown.BackColor = Color.Black;
+            cmtLType.Combo_Box.Width = cmtLType.Width;
+            cmtLType.Combo_Text.Width = cmtLType.Width - 15;
+            cmtLType.Combo_Box.Height = cmtLType.Height - 6;
+            cmtLType.Combo_Box.Top = 2;
+            cmtLType.Combo_Text.BackColor = Color.Black;
+            cmtLType.BtnDown.Width = FREQUENCY_MIN;
+            cmtLType.BtnDown.Left = cmtLType.Width - cmtLType.BtnDown.Width;
+            cmtLType.BtnDown.Height = cmtLType.Height;
+            cmtLType.BtnDown.Image = global::AudioAPP.Properties.Resources.ComboDown;
+            cmtLType.BtnDown.BackgroundImageLayout = ImageLayout.Zoom;
+            cmtEQType.BtnDown.Top = 2;
+            cmtEQType.BtnDown.BackColor = Color.Black;
+            cmtEQType.Combo_Text.BackColor = Color.Black;
+            cmtEQType.Combo_Box.Width = cmtEQType.Width;
+            cmtEQType.Combo_Text.Width = cmtEQType.Width - 15;
+            cmtEQType.Combo_Box.Height = cmtEQType.Height - 6;
+            cmtEQType.Combo_Box.Top = 2;
+            cmtEQType.BtnDown.Width = FREQUENCY_MIN;
+            cmtEQType.BtnDown.Left = cmtEQType.Width - cmtEQType.BtnDown.Width;
+            cmtEQType.BtnDown.Height = cmtEQType.Height;
+            cmtEQType.BtnDown.Image = global::AudioAPP.Properties.Resources.ComboDown;
+            cmtEQType.BtnDown.BackgroundImageLayout = ImageLayout.Zoom;
         }
 
-        private void CheckButton_CheckedChanged(object sender, EventArgs e)
+        public void TxtFrequency_MouseWheel(object sender, MouseEventArgs e)
         {
-            CheckBox checkBox = sender as CheckBox;
-            int checkTag = Int32.Parse(checkBox.Parent.Tag.ToString()) - 1;
-            if (SelEQLineIndex == checkTag)
-            {
-                return;
-            }
-            if (checkBox.Checked)
-            {
-                if (0 == InOutType)
-                {
-                    ReDrawEQLine(chart1.Series[checkTag + 1], deviceRP48.privateData.Input[checkTag].Equalizer, (byte)checkTag);
-                }
-                else
-                {
-                    ReDrawEQLine(chart1.Series[checkTag + 1], deviceRP48.privateData.Output[checkTag].Equalizer, (byte)checkTag);
 
-                }
+            TextBox curTxt = sender as TextBox;
+            TableLayoutPanel pane = this.Parent as TableLayoutPanel;
+            int curFre = Int32.Parse(curTxt.Text);
+            if (e.Delta > 0)
+            {
+                curFre = curFre < FREQUENCY_MAX ? curFre + 1 : FREQUENCY_MAX;
             }
-            chart1.Series[checkTag + 1].Enabled = checkBox.Checked;
+            else if (e.Delta < 0)
+            {
+                curFre = curFre > FREQUENCY_MIN ? curFre - 1 : FREQUENCY_MIN;
+            }
+            if (sender == ntxtFre.NumberText)
+            {
+                ntxtFre.NumberText.Text = curFre.ToString();
+                UpdateEQParam();
+            }
+            else if (sender == ntxtHPass.NumberText)
+            {
+                ntxtHPass.NumberText.Text = curFre.ToString();
+                UpdateHPass();
+            }
+            else if (sender == ntxtLPass.NumberText)
+            {
+                ntxtLPass.NumberText.Text = curFre.ToString();
+                UpdateLPass();
+            }
 
+            HandledMouseEventArgs hme = e as HandledMouseEventArgs;
+            if (hme != null)
+            {
+                hme.Handled = true;
+            }
+        }
+
+        public void TxtQ_MouseWheel(object sender, MouseEventArgs e)
+        {
+            HandledMouseEventArgs hme = e as HandledMouseEventArgs;
+            if (hme != null)
+            {
+                hme.Handled = true;
+            }
+            double curQValue = Double.Parse(ntxtQValue.NumberText.Text);
+            if (e.Delta > 0)
+            {
+                curQValue = curQValue < GAIN_MAX ? curQValue + 0.01 : GAIN_MAX;
+            }
+            else if (e.Delta < 0)
+            {
+                curQValue = curQValue > 0.27 ? curQValue - 0.01 : 0.27;
+            }
+            ntxtQValue.NumberText.Text = curQValue.ToString();
+            UpdateEQParam();
+        }
+
+        public void TxtGain_MouseWheel(object sender, MouseEventArgs e)
+        {
+            HandledMouseEventArgs hme = e as HandledMouseEventArgs;
+            if (hme != null)
+            {
+                hme.Handled = true;
+            }
+            double curGain = Double.Parse(ntxtGain.NumberText.Text);
+            if (e.Delta > 0)
+            {
+                curGain = curGain < GAIN_MAX ? curGain + 0.1 : GAIN_MAX;
+            }
+            else if (e.Delta < 0)
+            {
+                curGain = curGain > GAIN_MIN ? curGain - 0.1 : GAIN_MIN;
+            }
+            ntxtGain.NumberText.Text = curGain.ToString();
+            UpdateEQParam();
+        }
+
+        private void SetCheckButton_Click()
+        {
+            ntxtFre.NumberText.KeyPress += new KeyPressEventHandler(ntxtFre_KeyPress);
+            ntxtQValue.NumberText.KeyPress += new KeyPressEventHandler(ntxtFre_KeyPress);
+            ntxtGain.NumberText.KeyPress += new KeyPressEventHandler(ntxtFre_KeyPress);
+
+            ntxtFre.NumberText.MouseWheel += new MouseEventHandler(TxtFrequency_MouseWheel);
+            ntxtQValue.NumberText.MouseWheel += new MouseEventHandler(TxtQ_MouseWheel);
+            ntxtGain.NumberText.MouseWheel += new MouseEventHandler(TxtGain_MouseWheel);
+            ntxtHPass.NumberText.MouseWheel += new MouseEventHandler(TxtFrequency_MouseWheel);
+            ntxtLPass.NumberText.MouseWheel += new MouseEventHandler(TxtFrequency_MouseWheel);
+            SetMaxMin(ntxtFre, FREQUENCY_MAX, FREQUENCY_MIN);
+            SetMaxMin(ntxtQValue, GAIN_MAX, 0.27);
+            SetMaxMin(ntxtGain, GAIN_MAX, GAIN_MIN);
+            ntxtQValue.NumDecimal = 2;
+            ntxtGain.NumDecimal = 1;
+
+            ntxtHPass.NumberText.KeyPress += new KeyPressEventHandler(HNumTextBox_KeyPress);
+            ntxtLPass.NumberText.KeyPress += new KeyPressEventHandler(LNumTextBox_KeyPress);
+            SetMaxMin(ntxtHPass, FREQUENCY_MAX, FREQUENCY_MIN);
+            SetMaxMin(ntxtLPass, FREQUENCY_MAX, FREQUENCY_MIN);
+            #region---------
+            LblEQValue = new Label[7];
+            LblEQValue[0] = lblEQ1; LblEQValue[1] = lblEQ2;
+            LblEQValue[2] = lblEQ3; LblEQValue[3] = lblEQ4;
+            LblEQValue[4] = lblEQ5; LblEQValue[5] = lblEQ6;
+            LblEQValue[6] = lblEQ7;
+            for (int i = 0; i < LblEQValue.Length; i++)
+            {
+                LblEQValue[i].Width = 48;
+                LblEQValue[i].Height = 49;
+            }
+
+            ChkButton = new CheckButton[8];
+            ChkButton[0] = checkButton1; ChkButton[1] = checkButton2; ChkButton[2] = checkButton3; ChkButton[3] = checkButton4;
+            ChkButton[4] = checkButton5; ChkButton[5] = checkButton6; ChkButton[6] = checkButton7; ChkButton[7] = checkButton8;
+            for (int i = 0; i < ChkButton.Length; i++)
+            {
+                ChkButton[i].SetButton.BackColor = Color.FromArgb(51, 51, 51);
+                ChkButton[i].SetButton.Click += new EventHandler(CheckButton_Click);
+                ChkButton[i].SetCheckBox.Left = 76;
+                ChkButton[i].SetCheckBox.CheckedChanged += new EventHandler(CheckButton_CheckedChanged);
+                ChkButton[i].SetButton.FlatAppearance.BorderColor = chart1.Series[i+1].BorderColor;
+            }
+            SelectedSeries = chart1.Series[1];
+            #endregion
         }
 
 
-
-        public override void SendParamToDevice(ushort command = 0, byte channelno = 0, object msgparam = null, int lenght = 0)
+        public override void SetDevice(BaseDevice device)
         {
-            UI_EQParam u;
-            if (0 == InOutType)
+            if (null == device) { return; }
+            theDevice = device;
+            deviceRP48 = (DeviceRP48)theDevice;
+            CopyEQIndex = -1;
+            if (InOutType == IOType.INPUTCHANNEL)
             {
-                if (command == (ushort)DeviceMessageDefine.MSG_SET_PEQ)
-                {
-
-                    u = new UI_EQParam();
-                    u.PEQNo = (byte)SelPointIndex;
-                    u.EQParam = (EQ_Param)msgparam;
-                    deviceRP48.privateData.Input[SelEQLineIndex].Equalizer[SelPointIndex] = u.EQParam;
-                    theDevice.SendMsgToDevice(command, channelno, u);
-                }
-                else if (command == (ushort)DeviceMessageDefine.MSG_SET_CROSS)
-                {
-                    deviceRP48.privateData.Input[SelEQLineIndex].Hpf = HPFParam.divider;
-                    deviceRP48.privateData.Input[SelEQLineIndex].Lpf = LPFParam.divider;
-                    theDevice.SendMsgToDevice(command, channelno, msgparam);
-                }
-
+                ChannelOffset = 0x00;
+                HPFParam = new Frequency_Divider();
+                HPFParam.PFType = 0;
+                LPFParam = new Frequency_Divider();
+                LPFParam.PFType = 1;
+                EQMsgParam = new EQ_Param[theDevice.Equalizer_NUM];
+                ChannelNum = theDevice.InchannelNum;
             }
             else
             {
-                if (command == (ushort)DeviceMessageDefine.MSG_SET_PEQ)
+                ChannelOffset = 0x08;
+                HPFParam = new Frequency_Divider();
+                LPFParam = new Frequency_Divider();
+                HPFParam.PFType = 0;
+                LPFParam.PFType = 1;
+                EQMsgParam = new EQ_Param[theDevice.Equalizer_NUM];
+                ChannelNum = theDevice.OutchannnelNum;
+            }
+            int height = 0;
+            for (int i = 0; i < ChkButton.Length; i++)
+            {
+                if (i < ChannelNum)
                 {
-                    u = new UI_EQParam();
-                    u.PEQNo = (byte)SelPointIndex;
-                    u.EQParam = (EQ_Param)msgparam;
-                    deviceRP48.privateData.Output[SelEQLineIndex].Equalizer[SelPointIndex] = u.EQParam;
-                    theDevice.SendMsgToDevice(command, channelno, u);
+                    ChkButton[i].Visible = true;
+                    height = ChkButton[i].Height + ChkButton[i].Top;
                 }
-                else if (command == (ushort)DeviceMessageDefine.MSG_SET_CROSS)
+                else
                 {
-                    deviceRP48.privateData.Output[SelEQLineIndex].Hpf = HPFParam.divider;
-                    deviceRP48.privateData.Output[SelEQLineIndex].Lpf = LPFParam.divider;
-                    theDevice.SendMsgToDevice(command, channelno, msgparam);
+                    ChkButton[i].Visible = false;
                 }
             }
-
         }
-
-        public override void DoAckMsg(object o, EventArgs e)
-        {
-
-            DeviceRP48.DEVICE_MESSAGE d = (DeviceRP48.DEVICE_MESSAGE)o;
-            string mactmp = String.Format("{0:X2}-{1:X2}-{2:X2}-{3:X2}-{4:X2}-{5:X2}",
-                                            d.deviceid[0], d.deviceid[1], d.deviceid[2], d.deviceid[3], d.deviceid[4], d.deviceid[5]);
-
-            if (theDevice.ProductID != d.productid || !theDevice.DeviceMAC.Equals(mactmp))
-            {
-                return;
-            }
-
-
-            switch ((DeviceMessageDefine)d.commandid)
-            {
-                case DeviceMessageDefine.MSG_CHANGE_INPUTCH:
-                    lblTitle.BackColor = Color.DarkGray;
-                    if (InOutType == d.data[1])
-                    {
-                        if (d.data[1] == 0)
-                        {
-                            deviceRP48.SelInChannelNo = (byte)d.data[0];
-                        }
-                        else
-                        {
-                            deviceRP48.SelOutChannelNo = (byte)d.data[0];
-                        }
-                        FrmChannelNo = (byte)d.data[0];
-                        if (FrmChannelNo == SelEQLineIndex)
-                        {
-                            SelEQLineIndex = -1;
-                        }
-                        ChkButton[d.data[0]].SetButton.PerformClick();
-                        UpdateChannelName();
-                        for (int j = 0; j < ChkButton.Length; j++)
-                        {
-                            if (ChkButton[j].Visible && ChkButton[j].SetCheckBox.Checked)
-                            {
-                                CheckButton_CheckedChanged(ChkButton[j].SetCheckBox, null);
-                            }
-                        }
-                    }
-                    break;
-                case DeviceMessageDefine.MSG_ACK_SYN:
-                    if (deviceRP48.CurDocIndex == deviceRP48.publicData.ProgramID)
-                    {
-                        UpdateCurDevice();
-                        ShowParam();
-                        RedrawCheckedEQ();
-                    }
-
-                    break;
-
-                case DeviceMessageDefine.MSG_ACK_LOAD:
-                case DeviceMessageDefine.MSG_CHANGE_CHNAME:
-                    UpdateChannelName();
-                    break;
-
-                case DeviceMessageDefine.MSG_SET_PEQ:
-                    UpdateCurDevice();
-                    ShowParam();
-                    RedrawCheckedEQ();
-                    break;
-            }
-
-        }
-
-        private void RedrawCheckedEQ()
-        {
-            ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
-
-            for (int i = 0; i < ChannelNum; i++)
-            {
-                if (ChkButton[i].SetCheckBox.Checked)
+        private void UpdateChannelName() {
+            string name;
+            for (int i = 0; i < ChkButton.Length; i++) {
+                CheckButton butt = ChkButton[i];
+                if (butt.Visible)
                 {
-                    if (SelEQLineIndex == i)
+                    if (InOutType == IOType.INPUTCHANNEL)
                     {
-                        continue;
-                    }
-                    Series s = chart1.Series[i + 1];
-                    if (0 == InOutType)
-                    {
-                        EQ_Param[] tmpeqp = new EQ_Param[theDevice.Equalizer_NUM];
-                        for (int j = 0; j < deviceRP48.Equalizer_NUM; j++)
-                        {
-                            tmpeqp[j] = deviceRP48.privateData.Input[i].Equalizer[j];
-                        }
-                        ReDrawEQLine(s, tmpeqp, 0xff);
+                        name = Encoding.Default.GetString(deviceRP48.publicData.InputLabel[i].CHName);
                     }
                     else
                     {
-                        EQ_Param[] tmpeqp = new EQ_Param[theDevice.Equalizer_NUM];
-                        for (int j = 0; j < deviceRP48.Equalizer_NUM; j++)
-                        {
-                            tmpeqp[j] = deviceRP48.privateData.Output[i].Equalizer[j];
-                        }
-                        ReDrawEQLine(s, tmpeqp, 0xff);
+                        name = Encoding.Default.GetString(deviceRP48.publicData.OutputLabel[i].CHName);
                     }
-                }
-
-            }
-
-
-        }
-
-        private void chart1_MouseDown(object sender, MouseEventArgs e)
-        {
-
-            double mouseX = 0;
-            double MouseY = 0;
-            bool clickpoint = false;
-
-            for (int i = 0; i < deviceRP48.Equalizer_NUM + 2; i++)
-            {
-                try
-                {
-                    mouseX = chart1.ChartAreas[0].AxisX.ValueToPixelPosition(chart1.Series[0].Points[i].XValue);
-                    MouseY = chart1.ChartAreas[0].AxisY.ValueToPixelPosition(chart1.Series[0].Points[i].YValues[0]);
-                }
-                catch (Exception )
-                {
-                    return;
-                }
-                if (Math.Abs(e.X - mouseX) <= 8 && Math.Abs(e.Y - MouseY) <= 8)
-                {
-                    if (SelPointIndex >= 0 && SelPointIndex < deviceRP48.Equalizer_NUM)
-                    {
-                        LblEQValue[SelPointIndex].BackColor = Color.Black;
-                    }
-                    SelPointIndex = i - 1;
-
-                    if (SelPointIndex >= 0 && SelPointIndex < deviceRP48.Equalizer_NUM)
-                    {
-                        LblEQValue[SelPointIndex].BackColor = Color.LimeGreen;
-
-                        lblEQNo.Text = "EQ" + (SelPointIndex + 1).ToString();
-                        clickpoint = true;
-                        if (EQMsgParam[SelPointIndex].Bypass == 0)
-                        {
-                            btnBypass.Text = "开启";
-                            SetButtonBackColor(btnBypass, 0);
-                        }
-                        else
-                        {
-                            btnBypass.Text = "关闭";
-                            SetButtonBackColor(btnBypass, 1);
-                        }
-
-                        btnBypass.Tag = SelPointIndex;
-                        cmtEQType.Combo_Box.SelectedIndexChanged -= cmbEQType_SelectedIndexChanged;
-                        cmtEQType.Combo_Box.SelectedIndex = (int)EQMsgParam[SelPointIndex].Type;
-                        cmtEQType.Combo_Box.SelectedIndexChanged += cmbEQType_SelectedIndexChanged;
-
-                        ntxtFre.NumberText.Text = EQMsgParam[SelPointIndex].Frequency.ToString();
-                        ntxtGain.NumberText.Text = (Math.Round((double)(EQMsgParam[SelPointIndex].Level - 150) / 10, 1)).ToString();
-                        ntxtQValue.NumberText.Text = (Math.Round((double)EQMsgParam[SelPointIndex].QValue / 100, 2)).ToString();
-
-                    }
-                    else if (SelPointIndex == -1)
-                    {
-                        clickpoint = true;
-                    }
-                    else if (SelPointIndex == deviceRP48.Equalizer_NUM)
-                    {
-                        clickpoint = true;
-                    }
-                    break;
+                    name = name.Replace('\0', ' ');
+                    name = name.Trim();
+                    butt.SetButton.Text = name;
                 }
             }
-            if (clickpoint)
-                bChartMouseDown = true;
-            else
+            if (InOutType == IOType.INPUTCHANNEL)
             {
-                SelPointIndex = -20;
-                return;
-
-            }
-
-        }
-
-        private void chart1_MouseUp(object sender, MouseEventArgs e)
-        {
-            bChartMouseDown = false;
-        }
-
-        private void chart1_MouseMove(object sender, MouseEventArgs e)
-        {
-            ChartArea ca = chart1.ChartAreas[0];
-            if (!bChartMouseDown || SelectedSeries == null)
-            {
-                return;
-            }
-
-            if (e.X < chart1.ChartAreas[0].InnerPlotPosition.X || e.X > 35+chart1.Width * chart1.ChartAreas[0].InnerPlotPosition.Width * 1.0 / 100)
-            {
-                return;
-            }
-            if (e.Y < chart1.ChartAreas[0].InnerPlotPosition.Y || e.Y > chart1.ChartAreas[0].InnerPlotPosition.Y + chart1.Height * chart1.ChartAreas[0].InnerPlotPosition.Height * 1.0 / 100)
-            {
-                    return;
-            }
-           
-            double Vplot = 0;
-            try
-            {
-                Vplot = Math.Round(chart1.ChartAreas[0].AxisY.PixelPositionToValue(e.Y), 1);
-            }
-            catch (Exception x)
-            {
-                return;
-            }
-
-            if (Vplot < GAIN_MIN)
-            {
-                Vplot = GAIN_MIN;
-            }
-            else if (Vplot > GAIN_MAX)
-            {
-                Vplot = GAIN_MAX;
-            }
-            int Hplot = FREQUENCY_MIN;
-            try
-            {
-                Hplot = (int)Math.Round(Math.Pow(2, chart1.ChartAreas[0].AxisX.PixelPositionToValue(e.X)), MidpointRounding.AwayFromZero);
-            }
-            catch (Exception x)
-            {
-                return;
-            }
-            if (Hplot < FREQUENCY_MIN)
-            {
-                Hplot = FREQUENCY_MIN;
-            }
-            else if(Hplot > FREQUENCY_MAX)
-            {
-                Hplot = FREQUENCY_MAX;
-            }
-
-            if (cmtEQType.Combo_Box.SelectedIndex == 3 || cmtEQType.Combo_Box.SelectedIndex == 4)
-            {
-                Vplot = 0;
-            }
-            if (SelPointIndex >= 0 && SelPointIndex < deviceRP48.Equalizer_NUM)
-            {
-
-                EQMsgParam[SelPointIndex].Frequency = (ushort)Hplot;
-                EQMsgParam[SelPointIndex].Level = (ushort)(Vplot * 10 + 150);
-
-
-                SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_PEQ, (byte)(SelEQLineIndex + ChannelOffset), EQMsgParam[SelPointIndex]);
-                ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
-
-
-                ntxtFre.NumberText.Text = Hplot.ToString();
-                ntxtGain.NumberText.Text = Vplot.ToString();
-
-                LblEQValue[SelPointIndex].Text = ntxtFre.NumberText.Text + '\r' + ntxtGain.NumberText.Text;
-                chart1.Series[0].Points[SelPointIndex + 1].SetValueXY(Hplot, Vplot);
-            }
-            else if (SelPointIndex == -1)
-            {
-                ntxtHPass.NumberText.Text = Hplot.ToString();
-                HPFParam.divider.Frequency = (ushort)Hplot;
-
-                SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(SelEQLineIndex + ChannelOffset), HPFParam);
-                ShowHLPass();
-                ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
-
-            }
-            else if (SelPointIndex == deviceRP48.Equalizer_NUM)
-            {
-                ntxtLPass.NumberText.Text = Hplot.ToString();
-                LPFParam.divider.Frequency = (ushort)Hplot;
-
-                SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(SelEQLineIndex + ChannelOffset), LPFParam);
-                ShowHLPass();
-                ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
-
-            }
-            chart1.Series.Invalidate();
-        }
-
-        private void SetPointMarker(DataPoint point)
-        {
-            point.MarkerBorderColor = Color.Black;
-            point.MarkerBorderWidth = 3;
-            point.MarkerSize = 10;
-            point.MarkerStyle = MarkerStyle.Circle;
-        }
-
-        private void comboBox1_DrawItem(object sender, DrawItemEventArgs e)
-        {
-            if (e.Index < 0)
-                return;
-            Rectangle r = e.Bounds;
-            SolidBrush b = new SolidBrush(Color.FromArgb(0, 0, 0));
-            e.Graphics.DrawString(cmtEQType.Combo_Box.Items[e.Index].ToString(), new Font("Comic Sans", 9.0f),
-                Brushes.Blue, new Point(e.Bounds.X, e.Bounds.Y));
-        }
-
-        private void ShowEQInfo(int indexEQ)
-        {
-            if (indexEQ < 0 || indexEQ >= theDevice.Equalizer_NUM)
-            {
-                return;
-            }
-
-            btnBypass.Tag = indexEQ;
-            cmtEQType.Combo_Box.SelectedIndexChanged -= cmbEQType_SelectedIndexChanged;
-            lblEQNo.Text = "EQ" + (indexEQ + 1).ToString();
-            if (EQMsgParam[indexEQ].Bypass == 0)
-            {
-                btnBypass.Text = "开启";
-                SetButtonBackColor(btnBypass, 0);
+                SetCHTitle(deviceRP48.publicData.InputLabel[deviceRP48.SelInChannelNo].CHName, deviceRP48.SelInChannelNo,"均衡器-");
             }
             else
             {
-                btnBypass.Text = "关闭";
-                
-                SetButtonBackColor(btnBypass, 1);
+                SetCHTitle(deviceRP48.publicData.OutputLabel[deviceRP48.SelOutChannelNo].CHName, deviceRP48.SelOutChannelNo, "均衡器-");
             }
 
-            for (int j = 0; j < LblEQValue.Length; j++)
+        }
+
+        public override void LoadParamFromDevice()
+        {
+            if (null == theDevice)
             {
-                LblEQValue[j].BackColor = Color.Black;
+                return;
             }
-
-            cmtEQType.Combo_Box.SelectedIndex = (int)EQMsgParam[indexEQ].Type;
-
-            ntxtFre.NumberText.Text = EQMsgParam[indexEQ].Frequency.ToString();
-            ntxtGain.NumberText.Text = (Math.Round((double)(EQMsgParam[indexEQ].Level - 150) / 10, 1)).ToString();
-            ntxtQValue.NumberText.Text = (Math.Round((double)EQMsgParam[indexEQ].QValue / 100, 2)).ToString();
-            LblEQValue[SelPointIndex].Text = ntxtFre.NumberText.Text + '\n' + ntxtGain.NumberText.Text;
-            LblEQValue[SelPointIndex].BackColor = Color.LimeGreen;
-            cmtEQType.Combo_Box.SelectedIndexChanged += cmbEQType_SelectedIndexChanged;
+            deviceRP48 = (DeviceRP48)theDevice;
         }
-
-        private void lblEQ1_Click(object sender, EventArgs e)
+        /// <summary>
+        /// 根据选择的通道加载参数
+        /// </summary>
+        public void UpdateCurDevice()
         {
-            Label lb = sender as Label;
-            for (int j = 0; j < LblEQValue.Length; j++)
+            int i;
+            if (InOutType == IOType.INPUTCHANNEL)
             {
-                LblEQValue[j].BackColor = Color.Black;
-            }
-            SelPointIndex = int.Parse(lb.Tag.ToString());
-            btnBypass.Tag = SelPointIndex;
-            ShowEQInfo(SelPointIndex);
-        }
-
-        private void ntxtFre_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (e.KeyChar == 13)
-            {
-                UpdateEQParam();
-            }
-        }
-
-        private void UpdateEQParam()
-        {
-
-            SelPointIndex = Int32.Parse(btnBypass.Tag.ToString());
-            EQMsgParam[SelPointIndex].Frequency = ushort.Parse(ntxtFre.NumberText.Text);
-            EQMsgParam[SelPointIndex].QValue = (ushort)(double.Parse(ntxtQValue.NumberText.Text) * 100);
-            EQMsgParam[SelPointIndex].Level = (ushort)(double.Parse(ntxtGain.NumberText.Text) * 10 + 150);
-
-
-            SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_PEQ, (byte)(SelEQLineIndex + ChannelOffset), EQMsgParam[SelPointIndex]);
-            ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
-
-
-            LblEQValue[SelPointIndex].Text = ntxtFre.NumberText.Text + '\r' + ntxtGain.NumberText.Text;
-            chart1.Series[0].Points[SelPointIndex + 1].SetValueXY(EQMsgParam[SelPointIndex].Frequency, double.Parse(ntxtGain.NumberText.Text));
-        }
-
-        private void btnBypass_Click(object sender, EventArgs e)
-        {
-            SelPointIndex = Int32.Parse(btnBypass.Tag.ToString());
-            EQMsgParam[SelPointIndex].Bypass = (byte)((EQMsgParam[SelPointIndex].Bypass + 1) % 2);
-
-            SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_PEQ, (byte)(SelEQLineIndex + ChannelOffset), EQMsgParam[SelPointIndex]);
-
-            ShowByPass();
-
-            ShowEQInfo(SelPointIndex);
-            ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
-        }
-
-        private void cmbEQType_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            SelPointIndex = Int32.Parse(btnBypass.Tag.ToString());
-
-            if (cmtEQType.Combo_Box.SelectedIndex == 3 || cmtEQType.Combo_Box.SelectedIndex == 4)
-            {
-                EQMsgParam[SelPointIndex].Level = 150;
-                chart1.Series[0].Points[SelPointIndex + 1].SetValueXY(EQMsgParam[SelPointIndex].Frequency, 0);
-            }
-            EQMsgParam[SelPointIndex].Type = (byte)cmtEQType.Combo_Box.SelectedIndex;
-
-            SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_PEQ, (byte)(SelEQLineIndex + ChannelOffset), EQMsgParam[SelPointIndex]);
-
-            ShowEQInfo(SelPointIndex);
-            ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
-        }
-
-        private void btnAllBypass_Click(object sender, EventArgs e)
-        {
-            byte val = 0;
-            if (EQBypassCount == 7)
-            {
-                val = 0;
-                EQBypassCount = 0;
-
+                HPFParam.divider = deviceRP48.privateData.Input[SelEQLineIndex].Hpf;
+                LPFParam.divider = deviceRP48.privateData.Input[SelEQLineIndex].Lpf;
+                for (i = 0; i < deviceRP48.Equalizer_NUM; i++)
+                {
+                    EQMsgParam[i] = deviceRP48.privateData.Input[SelEQLineIndex].Equalizer[i];
+                }
             }
             else
             {
-                val = 1;
-                EQBypassCount = 7;
+                HPFParam.divider = deviceRP48.privateData.Output[SelEQLineIndex].Hpf;
+                LPFParam.divider = deviceRP48.privateData.Output[SelEQLineIndex].Lpf;
+                for (i = 0; i < deviceRP48.Equalizer_NUM; i++)
+                {
+                    EQMsgParam[i] = deviceRP48.privateData.Output[SelEQLineIndex].Equalizer[i];
+                }
+            }
+        }
+
+        /// <summary>
+        /// 显示数据
+        /// </summary>
+        public override void ShowParam()
+        {
+            for (int i = 0; i < LblEQValue.Length; i++)
+            {
+                Label curLbl = LblEQValue[i];
+                curLbl.Text = EQMsgParam[i].Frequency.ToString() + "\n" + ((EQMsgParam[i].Level - 150) / 10.0).ToString();
             }
             for (int i = 0; i < deviceRP48.Equalizer_NUM; i++)
             {
-                if (EQMsgParam[i].Bypass == val)
-                {
-                    continue;
-                }
-                EQMsgParam[i].Bypass = val;
-
-                UIEQ.PEQNo = (byte)i;
-                UIEQ.EQParam = EQMsgParam[i];
-
-                if (0 == InOutType)
-                {
-                    deviceRP48.privateData.Input[SelEQLineIndex].Equalizer[i] = UIEQ.EQParam;
-                }
-                else
-                {
-                    deviceRP48.privateData.Output[SelEQLineIndex].Equalizer[i] = UIEQ.EQParam;
-                }
-
-                theDevice.SendMsgToDevice((ushort)DeviceMessageDefine.MSG_SET_PEQ, (byte)(SelEQLineIndex + ChannelOffset), UIEQ);
-
+                chart1.Series[0].Points[i + 1].SetValueXY(EQMsgParam[i].Frequency, ((EQMsgParam[i].Level - 150) / 10.0));
             }
-            ShowEQInfo(SelPointIndex);
-            ShowByPass();
-            ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
-        }
-
-        private void btnShowPoints_Click(object sender, EventArgs e)
-        {
-
-            bool show = false;
-            if (btnShowPoints.BackColor == Color.FromArgb(51, 51, 51))
+            if (InOutType == IOType.INPUTCHANNEL)
             {
-                show = true;
-                btnShowPoints.BackColor = Color.FromArgb(51, 204, 51);
+
+                SetCHTitle(deviceRP48.publicData.InputLabel[FrmChannelNo].CHName, FrmChannelNo,"均衡器-");
             }
             else
             {
-                btnShowPoints.BackColor = Color.FromArgb(51, 51, 51);
+                SetCHTitle(deviceRP48.publicData.OutputLabel[FrmChannelNo].CHName,FrmChannelNo,"均衡器-");
             }
+            ShowHLPass();
+            ShowByPass();
+            ShowEQInfo(SelPointIndex);
+        }
 
+        private void ShowByPass()
+        {
+            EQBypassCount = 0;
             for (int i = 0; i < deviceRP48.Equalizer_NUM; i++)
             {
-                if (show)
-                {
-                    chart1.Series[0].Points[i + 1].Label = (i + 1).ToString();
-                    chart1.Series[0].Points[i + 1].MarkerStyle = MarkerStyle.Circle;
-                }
-                else
-                {
-                    chart1.Series[0].Points[i + 1].Label = "";
-                    chart1.Series[0].Points[i + 1].MarkerStyle = MarkerStyle.None;
-                }
+                EQBypassCount += EQMsgParam[i].Bypass;
             }
+            btnAllBypass.Text = EQBypassCount == deviceRP48.Equalizer_NUM ? "关闭" : "开启";
+            SetButtonBackColor(btnAllBypass, EQBypassCount == deviceRP48.Equalizer_NUM ? 1 : 0);
         }
-
-        #region 分频点
-        private void btnHPass_Click(object sender, EventArgs e)
+        private void SetButtonBackColor(Button btn, int flag)
         {
-            HPFParam.divider.Bypass = (byte)((HPFParam.divider.Bypass + 1) % 2);
-
-            SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(SelEQLineIndex + ChannelOffset), HPFParam);
-
-            ShowHLPass();
-            ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
-        }
-
-        private void bntLPass_Click(object sender, EventArgs e)
-        {
-
-            LPFParam.divider.Bypass = (byte)((LPFParam.divider.Bypass + 1) % 2);
-
-
-            SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(SelEQLineIndex + ChannelOffset), LPFParam);
-
-
-            ShowHLPass();
-            ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
-        }
-
-        private void HNumTextBox_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (e.KeyChar == 13)
+            if (flag == 0)
             {
-                UpdateHPass();
+                btn.Text = "开启";
+                btn.BackColor = Color.FromArgb(51, 204, 51);//green
             }
-        }
-
-        private void LNumTextBox_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (e.KeyChar == 13)
+            else if (flag == 1)
             {
-                UpdateLPass();
+                btn.Text = "关闭";
+                btn.BackColor = Color.FromArgb(229, 0, 18);//Red
             }
         }
-
-        private void cmbHType_SelectedIndexChanged(object sender, EventArgs e)
+        private void ShowHLPass()
         {
-            HPFParam.divider.Type = (byte)cmtHType.Combo_Box.SelectedIndex;
-            SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(SelEQLineIndex + ChannelOffset), HPFParam);
-            ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
-        }
 
-        private void cmbLType_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            LPFParam.divider.Type = (byte)cmtLType.Combo_Box.SelectedIndex;
-            SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(SelEQLineIndex + ChannelOffset), LPFParam);
-            ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
-        }
+            cmtHType.Combo_Box.SelectedIndexChanged -= new EventHandler(cmbHType_SelectedIndexChanged);
+            cmtLType.Combo_Box.SelectedIndexChanged -= new EventHandler(cmbLType_SelectedIndexChanged);
 
-        private void UpdateHPass()
-        {
-            HPFParam.divider.Frequency = ushort.Parse(ntxtHPass.NumberText.Text);
-            SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(SelEQLineIndex + ChannelOffset), HPFParam);
-
+            ntxtHPass.NumberText.Text = HPFParam.divider.Frequency.ToString();
+            cmtHType.Combo_Box.SelectedIndex = (int)HPFParam.divider.Type;
+            if (HPFParam.divider.Bypass == 0)
+            {
+                btnHPass.Text = "开启";
+                SetButtonBackColor(btnHPass, 0);
+            }
+            else
+            {
+                btnHPass.Text = "关闭";
+                SetButtonBackColor(btnHPass, 1);
+            }
+            ntxtLPass.NumberText.Text = LPFParam.divider.Frequency.ToString();
+            cmtLType.Combo_Box.SelectedIndex = (int)LPFParam.divider.Type;
+            if (LPFParam.divider.Bypass == 0)
+            {
+                btnLPass.Text = "开启";
+                SetButtonBackColor(btnLPass, 0);
+            }
+            else
+            {
+                btnLPass.Text = "关闭";
+                SetButtonBackColor(btnLPass, 1);
+            }
             chart1.Series[0].Points[0].SetValueXY(HPFParam.divider.Frequency, 0);
-            ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
-        }
-
-        private void ntxtHPass_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (e.KeyChar == 13)
-            {
-                UpdateHPass();
-            }
-
-        }
-        private void UpdateLPass()
-        {
-            LPFParam.divider.Frequency = ushort.Parse(ntxtLPass.NumberText.Text);
-
-            SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(SelEQLineIndex + ChannelOffset), LPFParam);
-
             chart1.Series[0].Points[8].SetValueXY(LPFParam.divider.Frequency, 0);
-            ReDrawEQLine(SelectedSeries, EQMsgParam, 0xff);
-        }
 
-        private void ntxtLPass_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (e.KeyChar == 13)
+
+            cmtHType.Combo_Box.SelectedIndexChanged += new EventHandler(cmbHType_SelectedIndexChanged);
+            cmtLType.Combo_Box.SelectedIndexChanged += new EventHandler(cmbLType_SelectedIndexChanged);
+        }
+        private int GetDidFreType(string strType) {
+            if (strType.IndexOf("BW") >= 0)
             {
-                UpdateLPass();
+                return 1;
             }
-
+            else if (strType.IndexOf("BL") >= 0)
+            {
+                return 0;
+            }
+            else if (strType.IndexOf("LW") >= 0)
+            {
+                return 2;
+            }
+            else { return 0; }
         }
-        #endregion
-
-        private void btnEQCopy_Click(object sender, EventArgs e)
+        /// <summary>
+        /// 绘制曲线
+        /// </summary>
+        /// <param name="eqSeries">对应的曲线</param>
+        /// <param name="EQParam">均衡参数</param>
+        private void ReDrawEQLine(Series eqSeries, EQ_Param[] EQParam,byte ChannelNO=0xFF)
         {
-            CopyEQIndex = SelEQLineIndex;
+            Frequency_Divider hpfParam,lpfParam;
+            if (ChannelNO == 0xFF)
+            {
+                hpfParam = this.HPFParam;
+                lpfParam = this.LPFParam;
+            }
+            else {
+                hpfParam = new Frequency_Divider();
+                lpfParam = new Frequency_Divider();
+                hpfParam.PFType = 0;
+                lpfParam.PFType = 0;
+                if (InOutType == IOType.INPUTCHANNEL)
+                {
+                    hpfParam.divider = deviceRP48.privateData.Input[ChannelNO].Hpf;
+                    lpfParam.divider = deviceRP48.privateData.Input[ChannelNO].Lpf;
+                }
+                else {
+                    hpfParam.divider = deviceRP48.privateData.Output[ChannelNO].Hpf;
+                    lpfParam.divider = deviceRP48.privateData.Output[ChannelNO].Lpf;
+                }
+            }
+            Array.Clear(drawEQ.H, 0, drawEQ.H.Length);
+            string strTypeText;
+            int filterType,filterOrder;
+            if (hpfParam.divider.Bypass == 0)
+            {
+                strTypeText = cmtHType.Combo_Box.Items[(int)hpfParam.divider.Type].ToString();
+                filterType = GetDidFreType(strTypeText);
+                filterOrder = int.Parse(strTypeText.Substring(2));
+                filterOrder = (filterOrder / 6) - 1;
+                filterOrder = filterOrder == 5 ? 4 : filterOrder;//bridgwave
+                filterOrder = filterOrder == 7 ? 5 : filterOrder;//LinkWz
+                drawEQ.SetCrossOver(hpfParam.divider.Frequency * 1.0, 0, filterType, filterOrder);
+            }
+            if (lpfParam.divider.Bypass == 0)
+            {
+                strTypeText = cmtLType.Combo_Box.Items[(int)lpfParam.divider.Type].ToString();
+                filterType = GetDidFreType(strTypeText);
+                filterOrder = int.Parse(strTypeText.Substring(2));
+                filterOrder = (filterOrder / 6) - 1;
+                filterOrder = filterOrder == 5 ? 4 : filterOrder;//bridgwave
+                filterOrder = filterOrder == 7 ? 5 : filterOrder;//LinkWz
+                drawEQ.SetCrossOver(lpfParam.divider.Frequency * 1.0, 1, filterType, filterOrder);
+            }
+            double gain = 0.0;
+            AllBypass = 0x00;
+            for (int i = 0; i < EQParam.Length; i++)
+            {
+                gain = 0.0;
+                if (EQParam[i].Bypass == 0x00)
+                {
+                    AllBypass = 0x01;
+                    gain = (EQParam[i].Level - 150) / 10.0;
+                }
+                drawEQ.SetPEQ(EQParam[i].Frequency, EQParam[i].QValue / 100.0, gain, EQParam[i].Type);
+            }
+            eqSeries.Points.Clear();
+            for (int i = 0; i < 373; i++)
+            {
+                if (double.IsNaN(drawEQ.H[i])) { drawEQ.H[i] = 0.0; }
+                eqSeries.Points.AddXY(drawEQ.FreqTable[i], drawEQ.H[i]);
+            }
         }
-
     }
 }
