@@ -85,17 +85,17 @@ namespace AudioAPP.Device
         /// </summary>
         public EQ_Param(int flag)
         {	//Start by initializing the filter 
-            Frequency = (UInt16)20;
-            Level = (UInt16)150;
-            QValue = (UInt16)432;
+            Frequency = 20;
+            Level = 150;
+            QValue = 432;
             Type = 0;
             Bypass = 0;
         }
         public void EQInit(UInt16 frequency = 0)
         {	//Start by initializing the filter 
             Frequency = frequency;
-            Level = (UInt16)150;
-            QValue = (UInt16)432;
+            Level = 150;
+            QValue = 432;
             Type = 0;
             Bypass = 0;
         }

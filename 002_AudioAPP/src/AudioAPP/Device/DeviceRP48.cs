@@ -340,7 +340,7 @@ namespace AudioAPP.Device
         //分组
         public void UpdateChannelByGroup(UInt16 commandid, byte channelno)
         {
-            int channelno2 = 0;
+            int chIndex = 0;
             int inOrOut = 0;
             switch (commandid)
             {
@@ -349,12 +349,12 @@ namespace AudioAPP.Device
                 case CMD_PHASE:
                     if (channelno >= 3 && channelno <= 10)
                     {
-                        channelno2 = channelno - 3;
+                        chIndex = channelno - 3;
                         inOrOut = 0;
                     }
                     else if (channelno >= 11 && channelno <= 18)
                     {
-                        channelno2 = channelno - 11;
+                        chIndex = channelno - 11;
                         inOrOut = 1;
                     }
                     break;
@@ -366,12 +366,12 @@ namespace AudioAPP.Device
                 case CMD_LIMIT:
                     if (channelno >= 0 && channelno <= 7)
                     {
-                        channelno2 = channelno;
+                        chIndex = channelno;
                         inOrOut = 0;
                     }
                     else if (channelno >= 8 && channelno <= 15)
                     {
-                        channelno2 = channelno - 8;
+                        chIndex = channelno - 8;
                         inOrOut = 1;
                     }
                     break;
@@ -382,45 +382,45 @@ namespace AudioAPP.Device
             {
                 for (int i = 0; i < this.InchannelNum; i++)
                 {
-                    if (i == channelno2) //数据处理
+                    if (i == chIndex) //数据处理
                     {
                         continue;
                     }
-                    if (privateData.Input[channelno2].Group[0] > 0 && privateData.Input[i].Group[0] == privateData.Input[channelno2].Group[0])
+                    if (privateData.Input[chIndex].Group[0] > 0 && privateData.Input[i].Group[0] == privateData.Input[chIndex].Group[0])
                     {
-                        privateData.Input[i].Gain = privateData.Input[channelno2].Gain;
+                        privateData.Input[i].Gain = privateData.Input[chIndex].Gain;
                     }
-                    if (privateData.Input[channelno2].Group[1] > 0 && privateData.Input[i].Group[1] == privateData.Input[channelno2].Group[1])
+                    if (privateData.Input[chIndex].Group[1] > 0 && privateData.Input[i].Group[1] == privateData.Input[chIndex].Group[1])
                     {
-                        privateData.Input[i].Phase = privateData.Input[channelno2].Phase;
+                        privateData.Input[i].Phase = privateData.Input[chIndex].Phase;
                     }
-                    if (privateData.Input[channelno2].Group[2] > 0 && privateData.Input[i].Group[2] == privateData.Input[channelno2].Group[2])
+                    if (privateData.Input[chIndex].Group[2] > 0 && privateData.Input[i].Group[2] == privateData.Input[chIndex].Group[2])
                     {
-                        privateData.Input[i].Mute = privateData.Input[channelno2].Mute;
+                        privateData.Input[i].Mute = privateData.Input[chIndex].Mute;
                     }
-                    if (privateData.Input[channelno2].Group[3] > 0 && privateData.Input[i].Group[3] == privateData.Input[channelno2].Group[3])
+                    if (privateData.Input[chIndex].Group[3] > 0 && privateData.Input[i].Group[3] == privateData.Input[chIndex].Group[3])
                     {
-                        privateData.Input[i].Hpf = privateData.Input[channelno2].Hpf;
+                        privateData.Input[i].Hpf = privateData.Input[chIndex].Hpf;
                     }
-                    if (privateData.Input[channelno2].Group[4] > 0 && privateData.Input[i].Group[4] == privateData.Input[channelno2].Group[4])
+                    if (privateData.Input[chIndex].Group[4] > 0 && privateData.Input[i].Group[4] == privateData.Input[chIndex].Group[4])
                     {
-                        privateData.Input[i].Lpf = privateData.Input[channelno2].Lpf;
+                        privateData.Input[i].Lpf = privateData.Input[chIndex].Lpf;
                     }
-                    if (privateData.Input[channelno2].Group[5] > 0 && privateData.Input[i].Group[5] == privateData.Input[channelno2].Group[5])
+                    if (privateData.Input[chIndex].Group[5] > 0 && privateData.Input[i].Group[5] == privateData.Input[chIndex].Group[5])
                     {
-                        privateData.Input[i].Equalizer = privateData.Input[channelno2].Equalizer;
+                        privateData.Input[i].Equalizer = privateData.Input[chIndex].Equalizer;
                     }
-                    if (privateData.Input[channelno2].Group[6] > 0 && privateData.Input[i].Group[6] == privateData.Input[channelno2].Group[6])
+                    if (privateData.Input[chIndex].Group[6] > 0 && privateData.Input[i].Group[6] == privateData.Input[chIndex].Group[6])
                     {
-                        privateData.Input[i].Compressor = privateData.Input[channelno2].Compressor;
+                        privateData.Input[i].Compressor = privateData.Input[chIndex].Compressor;
                     }
-                    if (privateData.Input[channelno2].Group[7] > 0 && privateData.Input[i].Group[7] == privateData.Input[channelno2].Group[7])
+                    if (privateData.Input[chIndex].Group[7] > 0 && privateData.Input[i].Group[7] == privateData.Input[chIndex].Group[7])
                     {
-                        privateData.Input[i].NoiseGate = privateData.Input[channelno2].NoiseGate;
+                        privateData.Input[i].NoiseGate = privateData.Input[chIndex].NoiseGate;
                     }
-                    if (privateData.Input[channelno2].Group[8] > 0 && privateData.Input[i].Group[8] == privateData.Input[channelno2].Group[8])
+                    if (privateData.Input[chIndex].Group[8] > 0 && privateData.Input[i].Group[8] == privateData.Input[chIndex].Group[8])
                     {
-                        privateData.Input[i].Delay = privateData.Input[channelno2].Delay;
+                        privateData.Input[i].Delay = privateData.Input[chIndex].Delay;
                     }
                 }
             }
@@ -428,45 +428,45 @@ namespace AudioAPP.Device
             {
                 for (int i = 0; i < this.OutchannnelNum; i++)
                 {
-                    if (i == channelno2) //数据处理
+                    if (i == chIndex) //数据处理
                     {
                         continue;
                     }
-                    if (privateData.Output[channelno2].Group[0] > 0 && privateData.Output[i].Group[0] == privateData.Output[channelno2].Group[0])
+                    if (privateData.Output[chIndex].Group[0] > 0 && privateData.Output[i].Group[0] == privateData.Output[chIndex].Group[0])
                     {
-                        privateData.Output[i].Gain = privateData.Output[channelno2].Gain;
+                        privateData.Output[i].Gain = privateData.Output[chIndex].Gain;
                     }
-                    if (privateData.Output[channelno2].Group[1] > 0 && privateData.Output[i].Group[1] == privateData.Output[channelno2].Group[1])
+                    if (privateData.Output[chIndex].Group[1] > 0 && privateData.Output[i].Group[1] == privateData.Output[chIndex].Group[1])
                     {
-                        privateData.Output[i].Phase = privateData.Output[channelno2].Phase;
+                        privateData.Output[i].Phase = privateData.Output[chIndex].Phase;
                     }
-                    if (privateData.Output[channelno2].Group[2] > 0 && privateData.Output[i].Group[2] == privateData.Output[channelno2].Group[2])
+                    if (privateData.Output[chIndex].Group[2] > 0 && privateData.Output[i].Group[2] == privateData.Output[chIndex].Group[2])
                     {
-                        privateData.Output[i].Mute = privateData.Output[channelno2].Mute;
+                        privateData.Output[i].Mute = privateData.Output[chIndex].Mute;
                     }
-                    if (privateData.Output[channelno2].Group[3] > 0 && privateData.Output[i].Group[3] == privateData.Output[channelno2].Group[3])
+                    if (privateData.Output[chIndex].Group[3] > 0 && privateData.Output[i].Group[3] == privateData.Output[chIndex].Group[3])
                     {
-                        privateData.Output[i].Hpf = privateData.Output[channelno2].Hpf;
+                        privateData.Output[i].Hpf = privateData.Output[chIndex].Hpf;
                     }
-                    if (privateData.Output[channelno2].Group[4] > 0 && privateData.Output[i].Group[4] == privateData.Output[channelno2].Group[4])
+                    if (privateData.Output[chIndex].Group[4] > 0 && privateData.Output[i].Group[4] == privateData.Output[chIndex].Group[4])
                     {
-                        privateData.Output[i].Lpf = privateData.Output[channelno2].Lpf;
+                        privateData.Output[i].Lpf = privateData.Output[chIndex].Lpf;
                     }
-                    if (privateData.Output[channelno2].Group[5] > 0 && privateData.Output[i].Group[5] == privateData.Output[channelno2].Group[5])
+                    if (privateData.Output[chIndex].Group[5] > 0 && privateData.Output[i].Group[5] == privateData.Output[chIndex].Group[5])
                     {
-                        privateData.Output[i].Equalizer = privateData.Output[channelno2].Equalizer;
+                        privateData.Output[i].Equalizer = privateData.Output[chIndex].Equalizer;
                     }
-                    if (privateData.Output[channelno2].Group[6] > 0 && privateData.Output[i].Group[6] == privateData.Output[channelno2].Group[6])
+                    if (privateData.Output[chIndex].Group[6] > 0 && privateData.Output[i].Group[6] == privateData.Output[chIndex].Group[6])
                     {
-                        privateData.Output[i].Compressor = privateData.Output[channelno2].Compressor;
+                        privateData.Output[i].Compressor = privateData.Output[chIndex].Compressor;
                     }
-                    if (privateData.Output[channelno2].Group[7] > 0 && privateData.Output[i].Group[7] == privateData.Output[channelno2].Group[7])
+                    if (privateData.Output[chIndex].Group[7] > 0 && privateData.Output[i].Group[7] == privateData.Output[chIndex].Group[7])
                     {
-                        privateData.Output[i].Limit = privateData.Output[channelno2].Limit;
+                        privateData.Output[i].Limit = privateData.Output[chIndex].Limit;
                     }
-                    if (privateData.Output[channelno2].Group[8] > 0 && privateData.Output[i].Group[8] == privateData.Output[channelno2].Group[8])
+                    if (privateData.Output[chIndex].Group[8] > 0 && privateData.Output[i].Group[8] == privateData.Output[chIndex].Group[8])
                     {
-                        privateData.Output[i].Delay = privateData.Output[channelno2].Delay;
+                        privateData.Output[i].Delay = privateData.Output[chIndex].Delay;
                     }
                 }
             }
@@ -494,7 +494,7 @@ namespace AudioAPP.Device
                 byteMsg= new byte[1];
             }
             //dataOffset
-            dataoffset = channelno == 0xFF ? (byte)0 : (byte)1;
+            dataoffset = channelno == CHANNELNO_INVALID ? (byte)0 : (byte)1;
             srcdatalen = length == 0 ? byteMsg.Length : length;
             if (param == null)
             {
@@ -505,9 +505,9 @@ namespace AudioAPP.Device
             TcpMsg.commandid = (byte)commandid;
             TcpMsg.productid = this.ProductID;
             Buffer.BlockCopy(this.DeviceID, 0, TcpMsg.deviceid, 0, this.DeviceID.Length);
-            if (channelno != 0xFF)
+            if (channelno != CHANNELNO_INVALID)
             {
-                TcpMsg.data[0] = (byte)channelno;
+                TcpMsg.data[0] = channelno;
             }
             Buffer.BlockCopy(byteMsg, 0, TcpMsg.data, dataoffset, srcdatalen);
             TcpMsg.CheckSum();
@@ -575,7 +575,7 @@ namespace AudioAPP.Device
         //读取通信线程中数据并解析处理
         public override void RecvMsgFromDevice()
         {
-            int recvLen = RecvBufferFromDevice(RecvBuff, (int)iTotalLen, (int)(RecvBuff.Length - iTotalLen));
+            int recvLen = RecvBufferFromDevice(RecvBuff, iTotalLen, RecvBuff.Length - iTotalLen);
             if (recvLen > 0)
             {
                 LastRecvDataTicks = PublicData.GetTickCount();
@@ -749,31 +749,31 @@ namespace AudioAPP.Device
 
             Array.Copy(srcdata, 0, psw.buffer, DEVSYSPSW_Len, srcdata.Length);
             CheckPswStatus = 2;
-            SendMsgToDevice(CMD_SYSPASSWORD, 0xFF, psw, DEVSYSPSW_Len * 2);
+            SendMsgToDevice(CMD_SYSPASSWORD, CHANNELNO_INVALID, psw, DEVSYSPSW_Len * 2);
         }
 
         //获取公用数据(编号)
         public void GetPublicData()
         {
-            SendMsgToDevice(CMD_GETPUBDATA, 0xFF, null, 0);
+            SendMsgToDevice(CMD_GETPUBDATA, CHANNELNO_INVALID, null, 0);
         }
 
         //获取CEQ预设值
         public void GetPrivateData(byte DataIndex)
         {
-            SendMsgToDevice(CMD_GETPRIMODE, 0xFF, DataIndex, 0);
+            SendMsgToDevice(CMD_GETPRIMODE, CHANNELNO_INVALID, DataIndex, 0);
         }
 
         //获取设备发射或接收电平总和
         public void GetDeviceCirLevel()
         {
-            SendMsgToDevice(CMD_GETLEVEL, 0xFF, null, 0);
+            SendMsgToDevice(CMD_GETLEVEL, CHANNELNO_INVALID, null, 0);
         }
 
         //获取设备压缩器压缩程度
         public void GetDeviceCompressionQuantity()
         {
-            SendMsgToDevice(CMD_GETCOMPRE, 0xFF, null, 0);
+            SendMsgToDevice(CMD_GETCOMPRE, CHANNELNO_INVALID, null, 0);
         }
 
         #endregion

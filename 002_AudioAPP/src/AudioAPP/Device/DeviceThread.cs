@@ -111,7 +111,7 @@ namespace AudioAPP.Device
                 {
                 }
                 //轮询，请求电平－压缩值
-                if (Math.Abs(((long)(PublicData.GetTickCount() - lTicks))) >= 250)
+                if (Math.Abs(PublicData.GetTickCount() - lTicks) >= 250)
                 {
                     dev.GetDeviceCirLevel();
                     Thread.Sleep(100);
