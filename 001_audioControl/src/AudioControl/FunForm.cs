@@ -12,7 +12,7 @@ namespace AudioControl
       InitializeComponent();
     }
 
-    private void Type(System.Windows.Forms.Control sender, int divisor, double tension)
+    private void SetCurveRegion(System.Windows.Forms.Control sender, int divisor, double tension)
     {
       System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
       path.AddClosedCurve(new System.Drawing.Point[] {
@@ -30,12 +30,12 @@ namespace AudioControl
 
     private void FunForm_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
     {
-      Type(this, 30, 0.3);
+      SetCurveRegion(this, 30, 0.3);
     }
 
     private void FunForm_Resize(object sender, System.EventArgs e)
     {
-      Type(this, 30, 0.3);
+      SetCurveRegion(this, 30, 0.3);
     }
 
     /// <summary>
