@@ -12,15 +12,13 @@ namespace AudioAPP.ModuleForm
     {
         private void btnPaste_Click(object sender, EventArgs e)
         {
-            bool flag = this.CopyEQIndex >= this.ChannelNum || this.CopyEQIndex == this.SelEQLineIndex || this.CopyEQIndex == -1 || this.SelEQLineIndex == -1;
-            if (flag)
+            if (this.CopyEQIndex >= this.ChannelNum || this.CopyEQIndex == this.SelEQLineIndex || this.CopyEQIndex == -1 || this.SelEQLineIndex == -1)
             {
                 MessageBox.Show("没有EQ参数可复制!");
             }
             else
             {
-                bool flag2 = base.InOutType == 0;
-                if (flag2)
+                if (base.InOutType == 0)
                 {
                     this.deviceRP48.privateData.Input[this.SelEQLineIndex].Hpf = this.deviceRP48.privateData.Input[this.CopyEQIndex].Hpf;
                     this.deviceRP48.privateData.Input[this.SelEQLineIndex].Lpf = this.deviceRP48.privateData.Input[this.CopyEQIndex].Lpf;
@@ -30,15 +28,14 @@ namespace AudioAPP.ModuleForm
                         this.UIEQ.EQParam = this.deviceRP48.privateData.Input[this.CopyEQIndex].Equalizer[i];
                         this.deviceRP48.privateData.Input[this.SelEQLineIndex].Equalizer[i] = this.deviceRP48.privateData.Input[this.CopyEQIndex].Equalizer[i];
                         this.EQMsgParam[i] = this.deviceRP48.privateData.Input[this.CopyEQIndex].Equalizer[i];
-                        this.theDevice.SendMsgToDevice(8, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.UIEQ, 0);
+                        this.theDevice.SendMsgToDevice((ushort)DeviceMessageDefine.MSG_SET_PEQ, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.UIEQ, 0);
                     }
                     this.HPFParam.divider = this.deviceRP48.privateData.Input[this.SelEQLineIndex].Hpf;
                     this.LPFParam.divider = this.deviceRP48.privateData.Input[this.SelEQLineIndex].Lpf;
-                    this.SendParamToDevice(7, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.HPFParam, 0);
-                    this.SendParamToDevice(7, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.LPFParam, 0);
+                    this.SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.HPFParam, 0);
+                    this.SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.LPFParam, 0);
                 }
-                bool flag3 = base.InOutType == 1;
-                if (flag3)
+                if (base.InOutType == 1)
                 {
                     this.deviceRP48.privateData.Output[this.SelEQLineIndex].Hpf = this.deviceRP48.privateData.Output[this.CopyEQIndex].Hpf;
                     this.deviceRP48.privateData.Output[this.SelEQLineIndex].Lpf = this.deviceRP48.privateData.Output[this.CopyEQIndex].Lpf;
@@ -48,12 +45,12 @@ namespace AudioAPP.ModuleForm
                         this.UIEQ.EQParam = this.deviceRP48.privateData.Output[this.CopyEQIndex].Equalizer[j];
                         this.deviceRP48.privateData.Output[this.SelEQLineIndex].Equalizer[j] = this.deviceRP48.privateData.Output[this.CopyEQIndex].Equalizer[j];
                         this.EQMsgParam[j] = this.deviceRP48.privateData.Output[this.CopyEQIndex].Equalizer[j];
-                        this.theDevice.SendMsgToDevice(8, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.UIEQ, 0);
+                        this.theDevice.SendMsgToDevice((ushort)DeviceMessageDefine.MSG_SET_PEQ, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.UIEQ, 0);
                     }
                     this.HPFParam.divider = this.deviceRP48.privateData.Output[this.SelEQLineIndex].Hpf;
                     this.LPFParam.divider = this.deviceRP48.privateData.Output[this.SelEQLineIndex].Lpf;
-                    this.SendParamToDevice(7, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.HPFParam, 0);
-                    this.SendParamToDevice(7, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.LPFParam, 0);
+                    this.SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.HPFParam, 0);
+                    this.SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.LPFParam, 0);
                 }
                 this.ReDrawEQLine(this.SelectedSeries, this.EQMsgParam, byte.MaxValue);
                 this.ShowParam();
@@ -62,18 +59,15 @@ namespace AudioAPP.ModuleForm
 
         private void btnReset_Click(object sender, EventArgs e)
         {
-            bool flag = this.SelEQLineIndex == -1 || this.SelEQLineIndex >= this.deviceRP48.Equalizer_NUM;
-            if (flag)
+            if (this.SelEQLineIndex == -1 || this.SelEQLineIndex >= this.deviceRP48.Equalizer_NUM)
             {
                 MessageBox.Show("请选择重置的EQ！");
             }
             else
             {
-                bool flag2 = MessageBox.Show("确认要重置所有EQ参数（Y/N)？", "警告", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel;
-                if (!flag2)
+                if (MessageBox.Show("确认要重置所有EQ参数（Y/N)？", "警告", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.Cancel)
                 {
-                    bool flag3 = base.InOutType == 0;
-                    if (flag3)
+                    if (base.InOutType == 0)
                     {
                         this.deviceRP48.privateData.Input[this.SelEQLineIndex].Hpf.XOverInit(FREQUENCY_MIN);
                         this.deviceRP48.privateData.Input[this.SelEQLineIndex].Lpf.XOverInit(FREQUENCY_MAX);
@@ -83,15 +77,14 @@ namespace AudioAPP.ModuleForm
                             this.EQMsgParam[i] = this.deviceRP48.privateData.Input[this.SelEQLineIndex].Equalizer[i];
                             this.UIEQ.PEQNo = (byte)i;
                             this.UIEQ.EQParam = this.EQMsgParam[i];
-                            this.theDevice.SendMsgToDevice(8, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.UIEQ, 0);
+                            this.theDevice.SendMsgToDevice((ushort)DeviceMessageDefine.MSG_SET_PEQ, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.UIEQ, 0);
                         }
                         this.HPFParam.divider = this.deviceRP48.privateData.Input[this.SelEQLineIndex].Hpf;
                         this.LPFParam.divider = this.deviceRP48.privateData.Input[this.SelEQLineIndex].Lpf;
-                        this.SendParamToDevice(7, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.HPFParam, 0);
-                        this.SendParamToDevice(7, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.LPFParam, 0);
+                        this.SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.HPFParam, 0);
+                        this.SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.LPFParam, 0);
                     }
-                    bool flag4 = base.InOutType == 1;
-                    if (flag4)
+                    if (base.InOutType == 1)
                     {
                         this.deviceRP48.privateData.Output[this.SelEQLineIndex].Hpf.XOverInit(FREQUENCY_MIN);
                         this.deviceRP48.privateData.Output[this.SelEQLineIndex].Lpf.XOverInit(FREQUENCY_MAX);
@@ -101,12 +94,12 @@ namespace AudioAPP.ModuleForm
                             this.EQMsgParam[j] = this.deviceRP48.privateData.Output[this.SelEQLineIndex].Equalizer[j];
                             this.UIEQ.PEQNo = (byte)j;
                             this.UIEQ.EQParam = this.EQMsgParam[j];
-                            this.theDevice.SendMsgToDevice(8, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.UIEQ, 0);
+                            this.theDevice.SendMsgToDevice((ushort)DeviceMessageDefine.MSG_SET_PEQ, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.UIEQ, 0);
                         }
                         this.HPFParam.divider = this.deviceRP48.privateData.Output[this.SelEQLineIndex].Hpf;
                         this.LPFParam.divider = this.deviceRP48.privateData.Output[this.SelEQLineIndex].Lpf;
-                        this.SendParamToDevice(7, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.HPFParam, 0);
-                        this.SendParamToDevice(7, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.LPFParam, 0);
+                        this.SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.HPFParam, 0);
+                        this.SendParamToDevice((ushort)DeviceMessageDefine.MSG_SET_CROSS, (byte)(this.SelEQLineIndex + this.ChannelOffset), this.LPFParam, 0);
                     }
                     this.ReDrawEQLine(this.SelectedSeries, this.EQMsgParam, byte.MaxValue);
                     this.ShowParam();
@@ -134,8 +127,7 @@ namespace AudioAPP.ModuleForm
 
         protected override void Dispose(bool disposing)
         {
-            bool flag = disposing && this.components != null;
-            if (flag)
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }

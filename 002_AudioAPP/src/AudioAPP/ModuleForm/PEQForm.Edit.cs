@@ -132,13 +132,13 @@ namespace AudioAPP.ModuleForm
                     {
                         if (d.data[1] == 0)
                         {
-                            deviceRP48.SelInChannelNo = (byte)d.data[0];
+                            deviceRP48.SelInChannelNo = d.data[0];
                         }
                         else
                         {
-                            deviceRP48.SelOutChannelNo = (byte)d.data[0];
+                            deviceRP48.SelOutChannelNo = d.data[0];
                         }
-                        FrmChannelNo = (byte)d.data[0];
+                        FrmChannelNo = d.data[0];
                         if (FrmChannelNo == SelEQLineIndex)
                         {
                             SelEQLineIndex = -1;

@@ -200,7 +200,7 @@ namespace AudioAPP.ModuleForm
             cmtHType.Combo_Box.DropDownWidth = cmtHType.Width;
             cmtHType.Combo_Text.Width =cmtHType.Width - 15;
             cmtHType.Combo_Box.Top = 2;
-            cmtHType.BtnDown.Width = FREQUENCY_MIN;
+            cmtHType.BtnDown.Width = 20;
             cmtHType.BtnDown.Left = cmtHType.Width - cmtHType.BtnDown.Width;
             cmtHType.BtnDown.Height = cmtHType.Height;
             cmtHType.BtnDown.BackgroundImage = global::AudioAPP.Properties.Resources.ComboDown;
@@ -216,7 +216,7 @@ namespace AudioAPP.ModuleForm
             cmtLType.Combo_Box.Height = cmtLType.Height - 6;
             cmtLType.Combo_Box.Top = 2;
             cmtLType.Combo_Text.BackColor = Color.Black;
-            cmtLType.BtnDown.Width = FREQUENCY_MIN;
+            cmtLType.BtnDown.Width = 20;
             cmtLType.BtnDown.Left = cmtLType.Width - cmtLType.BtnDown.Width;
             cmtLType.BtnDown.Height = cmtLType.Height;
             cmtLType.BtnDown.Image = global::AudioAPP.Properties.Resources.ComboDown;
@@ -228,7 +228,7 @@ namespace AudioAPP.ModuleForm
             cmtEQType.Combo_Text.Width = cmtEQType.Width - 15;
             cmtEQType.Combo_Box.Height = cmtEQType.Height - 6;
             cmtEQType.Combo_Box.Top = 2;
-            cmtEQType.BtnDown.Width = FREQUENCY_MIN;
+            cmtEQType.BtnDown.Width = 20;
             cmtEQType.BtnDown.Left = cmtEQType.Width - cmtEQType.BtnDown.Width;
             cmtEQType.BtnDown.Height = cmtEQType.Height;
             cmtEQType.BtnDown.Image = global::AudioAPP.Properties.Resources.ComboDown;
