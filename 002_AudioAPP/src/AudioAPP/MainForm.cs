@@ -311,10 +311,10 @@ namespace AudioAPP
             {
                 return;
             }
-            ChannelLinkForm c = new ChannelLinkForm();
-            c.SetDevice(selDevice);
-            c.InOutType = 0;
-            c.ShowDialog();
+            ChannelLinkForm linkForm = new ChannelLinkForm();
+            linkForm.SetDevice(selDevice);
+            linkForm.InOutType = 0;
+            linkForm.ShowDialog();
         }
 
         //通道复制
@@ -324,9 +324,9 @@ namespace AudioAPP
             {
                 return;
             }
-            ChannelCopy c = new ChannelCopy();
-            c.SetDevice(selDevice);
-            c.ShowDialog();
+            ChannelCopy copyForm = new ChannelCopy();
+            copyForm.SetDevice(selDevice);
+            copyForm.ShowDialog();
         }
 
         //修改设备IP地址

@@ -86,8 +86,8 @@ namespace AudioAPP.ModuleForm
                     flag += deviceRP48.privateData.Output[i].Equalizer[j].Bypass;
                 }
             }
-            byte a = (byte)(deviceRP48.Equalizer_NUM * deviceRP48.OutchannnelNum);
-            this.SetButtonBackColor(btnEQ, flag == a ? 1 : 0);
+            byte eqBandCount = (byte)(deviceRP48.Equalizer_NUM * deviceRP48.OutchannnelNum);
+            this.SetButtonBackColor(btnEQ, flag == eqBandCount ? 1 : 0);
         }
 
         private void SetButtonBackColor(Button btn, int flag)
@@ -131,39 +131,39 @@ namespace AudioAPP.ModuleForm
 
         public override void DoAckMsg(object o,EventArgs e)
         {
-            DeviceRP48.DEVICE_MESSAGE e2 = (DeviceRP48.DEVICE_MESSAGE)o;
-            string text = string.Format(
+            DeviceRP48.DEVICE_MESSAGE msg = (DeviceRP48.DEVICE_MESSAGE)o;
+            string mac = string.Format(
 	            "{0:X2}-{1:X2}-{2:X2}-{3:X2}-{4:X2}-{5:X2}",
-	            e2.deviceid[0],
-	            e2.deviceid[1],
-	            e2.deviceid[2],
-	            e2.deviceid[3],
-	            e2.deviceid[4],
-	            e2.deviceid[5]);
-            if (base.theDevice.ProductID != e2.productid || !base.theDevice.DeviceMAC.Equals(text))
+	            msg.deviceid[0],
+	            msg.deviceid[1],
+	            msg.deviceid[2],
+	            msg.deviceid[3],
+	            msg.deviceid[4],
+	            msg.deviceid[5]);
+            if (base.theDevice.ProductID != msg.productid || !base.theDevice.DeviceMAC.Equals(mac))
             {
                 return;
             }
-            switch (e2.commandid)
+            switch (msg.commandid)
             {
-                case 2:
-                case 6:
-                case 8:
-                case 9:
-                case 10:
-                case 11:
+                case DeviceRP48.CMD_MUTE:
+                case DeviceRP48.CMD_PHASE:
+                case DeviceRP48.CMD_EQUALIZER:
+                case DeviceRP48.CMD_COMPRESSOR:
+                case DeviceRP48.CMD_DELAY:
+                case DeviceRP48.CMD_LIMIT:
                     this.ShowParam();
                     return;
-                case 3:
+                case DeviceRP48.CMD_VOLUME:
                     return;
-                case 4:
+                case DeviceRP48.CMD_INSOURCE:
                     return;
-                case 5:
+                case DeviceRP48.CMD_NOISEGATE:
                     return;
-                case 7:
+                case DeviceRP48.CMD_DIVIDER:
                     break;
                 default:
-                    if (e2.commandid == 130)
+                    if (msg.commandid == DeviceRP48.CMD_GETPRIMODE)
                     {
                         if (this.deviceRP48.CurDocIndex == this.deviceRP48.publicData.ProgramID)
                         {
@@ -199,7 +199,7 @@ namespace AudioAPP.ModuleForm
                 {
                     deviceRP48.privateData.Output[i].Mute = 1;
                 }
-                SendParamToDevice(2, (byte)(3 + 8 + i), deviceRP48.privateData.Output[i].Mute);
+                SendParamToDevice(DeviceRP48.CMD_MUTE, (byte)(3 + 8 + i), deviceRP48.privateData.Output[i].Mute);
             }
         }
 
@@ -215,7 +215,7 @@ namespace AudioAPP.ModuleForm
                 {
                     deviceRP48.privateData.Output[i].Phase = 1;
                 }
-                SendParamToDevice(6, (byte)(3 + 8 + i), deviceRP48.privateData.Output[i].Phase);
+                SendParamToDevice(DeviceRP48.CMD_PHASE, (byte)(3 + 8 + i), deviceRP48.privateData.Output[i].Phase);
             }
         }
 
@@ -231,9 +231,9 @@ namespace AudioAPP.ModuleForm
                 {
                     deviceRP48.privateData.Output[i].Compressor.Bypass = 0;
                 }
-                SendParamToDevice(9, (byte)(i + 8), deviceRP48.privateData.Output[i].Compressor);
+                SendParamToDevice(DeviceRP48.CMD_COMPRESSOR, (byte)(i + 8), deviceRP48.privateData.Output[i].Compressor);
             }
-            SendParamToDevice(0xE2, (byte)0xFE, 1);
+            SendParamToDevice(DeviceRP48.CMD_APP_PANEL_COMMAND, 0xFE, 1);
         }
 
         private void btnLimit_Click(object sender, EventArgs e)
@@ -248,9 +248,9 @@ namespace AudioAPP.ModuleForm
                 {
                     deviceRP48.privateData.Output[i].Limit.Bypass = 0;
                 }
-                SendParamToDevice(11, (byte)(i + 8), deviceRP48.privateData.Output[i].Limit);
+                SendParamToDevice(DeviceRP48.CMD_LIMIT, (byte)(i + 8), deviceRP48.privateData.Output[i].Limit);
             }
-            SendParamToDevice(0xE2, (byte)0xFE, 1);
+            SendParamToDevice(DeviceRP48.CMD_APP_PANEL_COMMAND, 0xFE, 1);
         }
 
         private void btnEQ_Click(object sender, EventArgs e)
@@ -267,14 +267,14 @@ namespace AudioAPP.ModuleForm
                     {
                         deviceRP48.privateData.Output[i].Equalizer[j].Bypass = 0;
                     }
-                    UI_EQParam a = default(UI_EQParam);
-                    a.PEQNo = (byte)j;
-                    a.EQParam = deviceRP48.privateData.Output[i].Equalizer[j];
-                    SendParamToDevice(8, (byte)(i + 8), a);
+                    UI_EQParam uidata = new UI_EQParam();
+                    uidata.PEQNo = (byte)j;
+                    uidata.EQParam = deviceRP48.privateData.Output[i].Equalizer[j];
+                    SendParamToDevice(DeviceRP48.CMD_EQUALIZER, (byte)(i + 8), uidata);
                 }
 
             }
-            SendParamToDevice(0xE2, (byte)0xFE, 1);
+            SendParamToDevice(DeviceRP48.CMD_APP_PANEL_COMMAND, 0xFE, 1);
         }
 
         private void btnDelay_Click(object sender, EventArgs e)
@@ -289,17 +289,17 @@ namespace AudioAPP.ModuleForm
                 {
                     deviceRP48.privateData.Output[i].Delay.Bypass = 0;
                 }
-                SendParamToDevice(10, (byte)(i + 8), deviceRP48.privateData.Output[i].Delay);
+                SendParamToDevice(DeviceRP48.CMD_DELAY, (byte)(i + 8), deviceRP48.privateData.Output[i].Delay);
             }
-            SendParamToDevice(0xE2, (byte)0xFE, 1);
+            SendParamToDevice(DeviceRP48.CMD_APP_PANEL_COMMAND, 0xFE, 1);
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
-            ChannelLinkForm c = new ChannelLinkForm();
-            c.SetDevice(theDevice);
-            c.InOutType = 1;
-            c.ShowDialog();
+            ChannelLinkForm linkForm = new ChannelLinkForm();
+            linkForm.SetDevice(theDevice);
+            linkForm.InOutType = 1;
+            linkForm.ShowDialog();
         }
     }
 }

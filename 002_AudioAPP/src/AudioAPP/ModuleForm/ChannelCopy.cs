@@ -129,19 +129,19 @@ namespace AudioAPP.ModuleForm
                     {
                         DestDev.privateData.Input[i].Gain = SourceDev.privateData.Input[SourceIndex].Gain;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput, (byte)(i + 3),
-                                         (object)DestDev.privateData.Input[i].Gain, 0);
+                                         DestDev.privateData.Input[i].Gain, 0);
                     }
                     if (chbPhase.Checked)
                     {
                         DestDev.privateData.Input[i].Phase = SourceDev.privateData.Input[SourceIndex].Phase;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_Phase, (byte)(i + 3),
-                                         (object)DestDev.privateData.Input[i].Phase, 0);
+                                         DestDev.privateData.Input[i].Phase, 0);
                     }
                     if (chbMute.Checked)
                     {
                         DestDev.privateData.Input[i].Mute = SourceDev.privateData.Input[SourceIndex].Mute;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_Mute, (byte)(i + 3),
-                                         (object)DestDev.privateData.Input[i].Mute, 0);
+                                         DestDev.privateData.Input[i].Mute, 0);
                     }
                     if (chbPEQ.Checked)
                     {
@@ -156,7 +156,7 @@ namespace AudioAPP.ModuleForm
                             PEQParam.PEQNo = (byte)j;
                             PEQParam.EQParam = DestDev.privateData.Input[i].Equalizer[j];
                             DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_PEQ, (byte)i,
-                                                    (object)PEQParam, 0);
+                                                    PEQParam, 0);
                         }
 
                     }
@@ -164,13 +164,13 @@ namespace AudioAPP.ModuleForm
                     {
                         DestDev.privateData.Input[i].NoiseGate = SourceDev.privateData.Input[SourceIndex].NoiseGate;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_NoiseGate, (byte)i,
-                                     (object)DestDev.privateData.Input[i].NoiseGate, 0);
+                                     DestDev.privateData.Input[i].NoiseGate, 0);
                     }
                     if (chbDelay.Checked)
                     {
                         DestDev.privateData.Input[i].Delay = SourceDev.privateData.Input[SourceIndex].Delay;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_Delay, (byte)i,
-                                                (object)DestDev.privateData.Input[i].Delay, 0);
+                                                DestDev.privateData.Input[i].Delay, 0);
                     }
                     if (chbHPF.Checked)
                     {
@@ -179,7 +179,7 @@ namespace AudioAPP.ModuleForm
                         HPF.PFType = 0;
                         HPF.divider = DestDev.privateData.Input[i].Hpf;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_HPF_LPF, (byte)i,
-                                     (object)HPF, 0);
+                                     HPF, 0);
                     }
                     if (chbLPF.Checked)
                     {
@@ -188,13 +188,13 @@ namespace AudioAPP.ModuleForm
                         LPF.PFType = 1;
                         LPF.divider = DestDev.privateData.Input[i].Lpf;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_HPF_LPF, (byte)i,
-                                     (object)LPF, 0);
+                                     LPF, 0);
                     }
                     if (chbComp.Checked)
                     {
                         DestDev.privateData.Input[i].Compressor = SourceDev.privateData.Input[SourceIndex].Compressor;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_Compressor, (byte)i,
-                                                (object)DestDev.privateData.Input[i].Compressor, 0);
+                                                DestDev.privateData.Input[i].Compressor, 0);
                     }
                 }
             }
@@ -211,19 +211,19 @@ namespace AudioAPP.ModuleForm
                     {
                         DestDev.privateData.Output[i].Gain = SourceDev.privateData.Output[SourceIndex].Gain;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput, (byte)(i + 11),
-                                         (object)DestDev.privateData.Output[i].Gain, 0);
+                                         DestDev.privateData.Output[i].Gain, 0);
                     }
                     if (chbPhase.Checked)
                     {
                         DestDev.privateData.Output[i].Phase = SourceDev.privateData.Output[SourceIndex].Phase;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_Phase, (byte)(i + 11),
-                                         (object)DestDev.privateData.Output[i].Phase, 0);
+                                         DestDev.privateData.Output[i].Phase, 0);
                     }
                     if (chbMute.Checked)
                     {
                         DestDev.privateData.Output[i].Mute = SourceDev.privateData.Output[SourceIndex].Mute;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_Mute, (byte)(i + 11),
-                                         (object)DestDev.privateData.Output[i].Mute, 0);
+                                         DestDev.privateData.Output[i].Mute, 0);
                     }
                     if (chbPEQ.Checked)
                     {
@@ -238,7 +238,7 @@ namespace AudioAPP.ModuleForm
                             PEQParam.PEQNo = (byte)j;
                             PEQParam.EQParam = DestDev.privateData.Output[i].Equalizer[j];
                             DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_PEQ, (byte)(i + 8),
-                                                    (object)PEQParam, 0);
+                                                    PEQParam, 0);
                         }
 
                     }
@@ -246,13 +246,13 @@ namespace AudioAPP.ModuleForm
                     {
                         DestDev.privateData.Output[i].Limit = SourceDev.privateData.Output[SourceIndex].Limit;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevOutput_Limt, (byte)(i + 8),
-                                     (object)DestDev.privateData.Output[i].Limit, 0);
+                                     DestDev.privateData.Output[i].Limit, 0);
                     }
                     if (chbDelay.Checked)
                     {
                         DestDev.privateData.Output[i].Delay = SourceDev.privateData.Output[SourceIndex].Delay;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_Delay, (byte)(i + 8),
-                                                (object)DestDev.privateData.Output[i].Delay, 0);
+                                                DestDev.privateData.Output[i].Delay, 0);
                     }
                     if (chbHPF.Checked)
                     {
@@ -261,7 +261,7 @@ namespace AudioAPP.ModuleForm
                         HPF.PFType = 0;
                         HPF.divider = DestDev.privateData.Output[i].Hpf;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_HPF_LPF, (byte)(i + 8),
-                                     (object)HPF, 0);
+                                     HPF, 0);
                     }
                     if (chbLPF.Checked)
                     {
@@ -270,13 +270,13 @@ namespace AudioAPP.ModuleForm
                         LPF.PFType = 1;
                         LPF.divider = DestDev.privateData.Output[i].Lpf;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_HPF_LPF, (byte)(i + 8),
-                                     (object)LPF, 0);
+                                     LPF, 0);
                     }
                     if (chbComp.Checked)
                     {
                         DestDev.privateData.Output[i].Compressor = SourceDev.privateData.Output[SourceIndex].Compressor;
                         DestDev.SendMsgToDevice((byte)DevMsgType.DevInput_Compressor, (byte)(i + 8),
-                                                (object)DestDev.privateData.Output[i].Compressor, 0);
+                                                DestDev.privateData.Output[i].Compressor, 0);
                     }
                 }
             }

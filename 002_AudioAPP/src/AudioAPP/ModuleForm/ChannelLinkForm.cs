@@ -14,7 +14,7 @@ namespace AudioAPP.ModuleForm
     {
         private const byte InputType = 0;
         private const byte OutputType = 1;
-        private const ushort CmdLinkGroup = 13;
+        private const ushort CmdLinkGroup = DeviceRP48.CMD_GROUP;
 
         public byte InOutType = InputType;
 

@@ -296,24 +296,23 @@ namespace AudioAPP.ModuleForm
 
         public override void DoAckMsg(object o, EventArgs e)
         {
-            DeviceRP48.DEVICE_MESSAGE mss = (DeviceRP48.DEVICE_MESSAGE)o;
-            string tmp1 = "{0:X2}-{1:X2}-{2:X2}-{3:X2}-{4:X2}-{5:X2}";
-            string tmp2 = string.Format(tmp1, mss.deviceid[0], mss.deviceid[1], mss.deviceid[2],
-                mss.deviceid[3], mss.deviceid[4], mss.deviceid[5]);
-            if(theDevice.ProductID!=mss.productid||!theDevice.DeviceMAC.Equals(tmp2))
+            DeviceRP48.DEVICE_MESSAGE msg = (DeviceRP48.DEVICE_MESSAGE)o;
+            string mac = string.Format("{0:X2}-{1:X2}-{2:X2}-{3:X2}-{4:X2}-{5:X2}", msg.deviceid[0], msg.deviceid[1], msg.deviceid[2],
+                msg.deviceid[3], msg.deviceid[4], msg.deviceid[5]);
+            if(theDevice.ProductID!=msg.productid||!theDevice.DeviceMAC.Equals(mac))
             {
                 return;
             }
-            switch (mss.commandid)
+            switch (msg.commandid)
             {
-                case 0x81://静音设置
-                case 0x8a://VCA推子
+                case DeviceRP48.CMD_GETPUBDATA://静音设置
+                case DeviceRP48.CMD_SETLABEL://VCA推子
                     DrawHomePage(Width_Ratio, Height_Ratio);
                     break;
-                case 0x82:
+                case DeviceRP48.CMD_GETPRIMODE:
                     DrawHomePage(Width_Ratio, Height_Ratio);
                     break;
-                case 0xe2://按区域发送的数据
+                case DeviceRP48.CMD_APP_PANEL_COMMAND://按区域发送的数据
                     DrawHomePage(Width_Ratio, Height_Ratio);
                     break;
                 default:

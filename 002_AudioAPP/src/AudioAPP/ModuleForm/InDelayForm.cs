@@ -157,7 +157,7 @@ namespace AudioAPP.ModuleForm
             {
                 deviceRP48.privateData.Output[channelno - ChannelOffset].Delay = (Delay_Param)msgparam;
             }
-            theDevice.SendMsgToDevice(command, (byte)channelno, msgparam, 0);
+            theDevice.SendMsgToDevice(command, channelno, msgparam, 0);
         }
 
         public override void DoAckMsg(object o, EventArgs e)
@@ -169,18 +169,18 @@ namespace AudioAPP.ModuleForm
                 return;
             switch (msgack.commandid)
             {
-                case 129:
-                case 138:
-                case 225:
+                case DeviceRP48.CMD_GETPUBDATA:
+                case DeviceRP48.CMD_SETLABEL:
+                case DeviceRP48.CMD_APP_SWITCHCHANNEL:
                     UpdateChannelName();
                     break;
-                case 130:
+                case DeviceRP48.CMD_GETPRIMODE:
                     if (deviceRP48.CurDocIndex == deviceRP48.publicData.ProgramID)
                     {
                         this.ShowParam();
                     }
                     break;
-                case 10:
+                case DeviceRP48.CMD_DELAY:
                     this.ShowParam();
                     break;
                 default:
@@ -275,7 +275,7 @@ namespace AudioAPP.ModuleForm
                     string nameNo = btn.Name;
                     if (nameNo.IndexOf("Power") > 0)
                     {
-                        this.SendParamToDevice(10, (byte)(j + ChannelOffset), MsgParam[j], 0);
+                        this.SendParamToDevice(DeviceRP48.CMD_DELAY, (byte)(j + ChannelOffset), MsgParam[j], 0);
                     }
                 }
             }
@@ -293,7 +293,7 @@ namespace AudioAPP.ModuleForm
                     AudioControl.TraceBarText txt = (AudioControl.TraceBarText)ctrl;
                     txt.ValueTraceBar.Value = 0;
                     this.MsgParam[i].Dealy = 0;
-                    this.SendParamToDevice(10, (byte)(i + ChannelOffset), MsgParam[i], 0);
+                    this.SendParamToDevice(DeviceRP48.CMD_DELAY, (byte)(i + ChannelOffset), MsgParam[i], 0);
                 }
             }
         }
@@ -310,11 +310,11 @@ namespace AudioAPP.ModuleForm
                         int i = int.Parse(txt.Tag.ToString());
                         if (i != FrmChannelNo)
                         {
-                            deviceRP48.SendMsgToDevice(225, (byte)i, (int)InOutType, 0);
+                            deviceRP48.SendMsgToDevice(DeviceRP48.CMD_APP_SWITCHCHANNEL, (byte)i, InOutType, 0);
                         }
                         txt.ValueTraceBar.Value = 0;
                         this.MsgParam[i].Dealy = 0;
-                        this.SendParamToDevice(10, (byte)(i + ChannelOffset), MsgParam[i], 0);
+                        this.SendParamToDevice(DeviceRP48.CMD_DELAY, (byte)(i + ChannelOffset), MsgParam[i], 0);
                         break;
                     }
                 }
@@ -326,10 +326,10 @@ namespace AudioAPP.ModuleForm
             int i = int.Parse(btn.Tag.ToString());
             if (i != FrmChannelNo)
             {
-                deviceRP48.SendMsgToDevice(225, (byte)i, (int)InOutType, 0);
+                deviceRP48.SendMsgToDevice(DeviceRP48.CMD_APP_SWITCHCHANNEL, (byte)i, InOutType, 0);
             }
             MsgParam[i].Bypass = (byte)((MsgParam[i].Bypass + 1) % 2);
-            this.SendParamToDevice(10, (byte)(i + ChannelOffset), MsgParam[i], 0);
+            this.SendParamToDevice(DeviceRP48.CMD_DELAY, (byte)(i + ChannelOffset), MsgParam[i], 0);
         }
 
         private void TraceBar_ValueChanged(Object sender, EventArgs e)
@@ -339,7 +339,7 @@ namespace AudioAPP.ModuleForm
             int id = int.Parse(GMTB.Parent.Tag.ToString());
             MsgParam[id].Dealy = (ushort)GMTB.Value;
             if (IsDataUpdating == false)
-                this.SendParamToDevice(10, (byte)(id + ChannelOffset), MsgParam[id], 0);            
+                this.SendParamToDevice(DeviceRP48.CMD_DELAY, (byte)(id + ChannelOffset), MsgParam[id], 0);            
         }
         private void ValueTraceBar_Click(Object sender, EventArgs e)
         {
@@ -347,7 +347,7 @@ namespace AudioAPP.ModuleForm
             int i = int.Parse(SliderBarText.Tag.ToString());
             if (i != FrmChannelNo)
             {
-                deviceRP48.SendMsgToDevice(225, (byte)i, (int)InOutType, 0);
+                deviceRP48.SendMsgToDevice(DeviceRP48.CMD_APP_SWITCHCHANNEL, (byte)i, InOutType, 0);
             }
         }
     }

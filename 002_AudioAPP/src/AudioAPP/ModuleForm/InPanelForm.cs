@@ -348,7 +348,7 @@ namespace AudioAPP.ModuleForm
         private void btnNoise_Click(object sender, EventArgs e)
         {
             deviceRP48.privateData.Input[deviceRP48.SelInChannelNo].NoiseGate.Bypass = (byte)((deviceRP48.privateData.Input[deviceRP48.SelInChannelNo].NoiseGate.Bypass + 1) % 2);
-            SendParamToDevice((ushort)DeviceRP48.CODE.CMD_InputNoiseGate, (byte)(deviceRP48.SelInChannelNo), deviceRP48.privateData.Input[deviceRP48.SelInChannelNo].NoiseGate);
+            SendParamToDevice((ushort)DeviceRP48.CODE.CMD_InputNoiseGate, deviceRP48.SelInChannelNo, deviceRP48.privateData.Input[deviceRP48.SelInChannelNo].NoiseGate);
 
             SendParamToDevice((ushort)DeviceRP48.CODE.CMD_MachinePara_CHG, deviceRP48.SelInChannelNo, 0);
         }
@@ -388,14 +388,14 @@ namespace AudioAPP.ModuleForm
         private void btnDelay_Click(object sender, EventArgs e)
         {
             deviceRP48.privateData.Input[deviceRP48.SelInChannelNo].Delay.Bypass = (byte)((deviceRP48.privateData.Input[deviceRP48.SelInChannelNo].Delay.Bypass + 1) % 2);
-            SendParamToDevice((ushort)DeviceRP48.CODE.CMD_InputDelay, (byte)(deviceRP48.SelInChannelNo), deviceRP48.privateData.Input[deviceRP48.SelInChannelNo].Delay);
+            SendParamToDevice((ushort)DeviceRP48.CODE.CMD_InputDelay, deviceRP48.SelInChannelNo, deviceRP48.privateData.Input[deviceRP48.SelInChannelNo].Delay);
             SendParamToDevice((ushort)DeviceRP48.CODE.CMD_MachinePara_CHG, deviceRP48.SelInChannelNo, 0);
         }
 
         private void btnComp_Click(object sender, EventArgs e)
         {
             deviceRP48.privateData.Input[deviceRP48.SelInChannelNo].Compressor.Bypass = (byte)((deviceRP48.privateData.Input[deviceRP48.SelInChannelNo].Compressor.Bypass + 1) % 2);
-            SendParamToDevice((ushort)DeviceRP48.CODE.CMD_InputCompressor, (byte)(deviceRP48.SelInChannelNo), deviceRP48.privateData.Input[deviceRP48.SelInChannelNo].Compressor);
+            SendParamToDevice((ushort)DeviceRP48.CODE.CMD_InputCompressor, deviceRP48.SelInChannelNo, deviceRP48.privateData.Input[deviceRP48.SelInChannelNo].Compressor);
             SendParamToDevice((ushort)DeviceRP48.CODE.CMD_MachinePara_CHG, deviceRP48.SelInChannelNo, 0);
         }
 

@@ -263,7 +263,6 @@ namespace AudioAPP.ModuleForm
         //95.0.9.16把以下动作写成了函数，以便子类继承
         public void SetCHTitle(byte[] devname, byte channelno, string chtitle = "")
         {
-            string ch = chtitle;
             string dev = System.Text.Encoding.Default.GetString(devname);
             dev = dev.Replace('\0', ' ');
             dev = dev.Trim();
@@ -458,10 +457,9 @@ namespace AudioAPP.ModuleForm
             string Formname = this.Name;
             if (Formname == "DeviceForm")
                 return;
-            int indx = Formname.IndexOf("InPanel");
             if ((ActiveFormName != Formname)&&((Formname.IndexOf("InPanel", StringComparison.OrdinalIgnoreCase) == 0) || (Formname.IndexOf("OutPanel", StringComparison.OrdinalIgnoreCase) == 0)))
             {
-                theDevice.SendMsgToDevice(225, FrmChannelNo, InOutType, 0);
+                theDevice.SendMsgToDevice(DeviceRP48.CMD_APP_SWITCHCHANNEL, FrmChannelNo, InOutType, 0);
             }
             ActiveFormName = Formname;
         }

@@ -231,19 +231,19 @@ namespace AudioAPP.ModuleForm
 			case AudioParam.cmdChannelLevel:
 			{	
 				lblLevel.Text = ((double)myUIMessage.data[FrmChannelNo+ChannelNoOffset]/2 - 103.5).ToString("0.0");
-			    proLevel.Value = (int)myUIMessage.data[FrmChannelNo+ChannelNoOffset];
+			    proLevel.Value = myUIMessage.data[FrmChannelNo+ChannelNoOffset];
 			}	
 				break;
 
 			case AudioParam.cmdChannelCompLevel:
 			{	
-                proComp.Value = (int)myUIMessage.data[FrmChannelNo + ChannelNoOffset];
+                proComp.Value = myUIMessage.data[FrmChannelNo + ChannelNoOffset];
                 lblComp.Text =  Math.Round((double)myUIMessage.data[FrmChannelNo+ChannelNoOffset]/5,1).ToString();
 			}	
 				break;	
 			
 			case AudioParam.cmdChLabel:
-			case 138:
+			case DeviceRP48.CMD_SETLABEL:
 				SetCHTitle(deviceRP48.publicData.OutputLabel[FrmChannelNo].CHName, FrmChannelNo, "");
 				break;
 			
@@ -258,11 +258,11 @@ namespace AudioAPP.ModuleForm
 			case AudioParam.cmdCompressor:
 			case	AudioParam.cmdDelay:
 			case	AudioParam.cmdEQ:	
-			case 13:
+			case DeviceRP48.CMD_GROUP:
 				ShowParam();
 				break;
 
-			case 225:
+			case DeviceRP48.CMD_APP_SWITCHCHANNEL:
 				if (myUIMessage.data[1] == InOutType)
 				{
 					SetFormSelStatus(0);
@@ -280,7 +280,7 @@ namespace AudioAPP.ModuleForm
 		//把参数写入设备
 		public override void SendParamToDevice(ushort command = 0, byte channelno = 0,object msgparam = null,int lenght = 0 )
 		{
-			theDevice.SendMsgToDevice((byte)command, (byte)channelno, msgparam, 0);
+			theDevice.SendMsgToDevice((byte)command, channelno, msgparam, 0);
 		}
 
 		#region 子控件
@@ -379,10 +379,10 @@ namespace AudioAPP.ModuleForm
 			{
 				if (deviceRP48.privateData.Output[FrmChannelNo].Equalizer[i].Bypass != flag)
 				{
-					deviceRP48.privateData.Output[FrmChannelNo].Equalizer[i].Bypass = (byte)flag;
-					UI_EQParam tmp = new UI_EQParam();
-					tmp.PEQNo = (byte)i;tmp.EQParam = deviceRP48.privateData.Output[FrmChannelNo].Equalizer[i];
-					SendParamToDevice(AudioParam.cmdEQ, (byte)(FrmChannelNo + 8), tmp);
+					deviceRP48.privateData.Output[FrmChannelNo].Equalizer[i].Bypass = flag;
+					UI_EQParam uidata = new UI_EQParam();
+					uidata.PEQNo = (byte)i;uidata.EQParam = deviceRP48.privateData.Output[FrmChannelNo].Equalizer[i];
+					SendParamToDevice(AudioParam.cmdEQ, (byte)(FrmChannelNo + 8), uidata);
 				}
 			}
 			SendParamToDevice(AudioParam.UI_ACK_Select, FrmChannelNo, 1);
