@@ -398,9 +398,9 @@ namespace AudioAPP.Device
                 this.Input[i].Gain = PublicData.HosttoNetByteOrder(this.Input[i].Gain);
                 this.Input[i].Hpf.SetNetByteOrder();
                 this.Input[i].Lpf.SetNetByteOrder();
-                for (int num = 0; num < this.Input[i].Equalizer.Length; num++)
+                for (int j = 0; j < this.Input[i].Equalizer.Length; j++)
                 {
-                    this.Input[i].Equalizer[num].SetNetByteOrder();
+                    this.Input[i].Equalizer[j].SetNetByteOrder();
                 }
                 this.Input[i].Compressor.SetNetByteOrder();
                 this.Input[i].Delay.SetNetByteOrder();
@@ -415,9 +415,9 @@ namespace AudioAPP.Device
                 this.Output[i].Gain = PublicData.HosttoNetByteOrder(this.Output[i].Gain);
                 this.Output[i].Hpf.SetNetByteOrder();
                 this.Output[i].Lpf.SetNetByteOrder();
-                for (int num = 0; num < this.Output[i].Equalizer.Length; num++)
+                for (int j = 0; j < this.Output[i].Equalizer.Length; j++)
                 {
-                    this.Output[i].Equalizer[num].SetNetByteOrder();
+                    this.Output[i].Equalizer[j].SetNetByteOrder();
                 }
                 this.Output[i].Compressor.SetNetByteOrder();
                 this.Output[i].Delay.SetNetByteOrder();
@@ -441,11 +441,11 @@ namespace AudioAPP.Device
                 Input[i].Gain = PublicData.NettoHost(Input[i].Gain);
                 Input[i].Hpf.Frequency = PublicData.NettoHost(Input[i].Hpf.Frequency);
                 Input[i].Lpf.Frequency = PublicData.NettoHost(Input[i].Lpf.Frequency);
-                for (int num = 0; num < Input[i].Equalizer.Length; num++)
+                for (int j = 0; j < Input[i].Equalizer.Length; j++)
                 {
-                    Input[i].Equalizer[num].Frequency = PublicData.NettoHost(Input[i].Equalizer[num].Frequency);
-                    Input[i].Equalizer[num].Level = PublicData.NettoHost(Input[i].Equalizer[num].Level);
-                    Input[i].Equalizer[num].QValue = PublicData.NettoHost(Input[i].Equalizer[num].QValue);
+                    Input[i].Equalizer[j].Frequency = PublicData.NettoHost(Input[i].Equalizer[j].Frequency);
+                    Input[i].Equalizer[j].Level = PublicData.NettoHost(Input[i].Equalizer[j].Level);
+                    Input[i].Equalizer[j].QValue = PublicData.NettoHost(Input[i].Equalizer[j].QValue);
                 }
                 Input[i].Compressor.AttackTime = PublicData.NettoHost(Input[i].Compressor.AttackTime);
                 Input[i].Compressor.ReleaseTime = PublicData.NettoHost(Input[i].Compressor.ReleaseTime);
@@ -460,18 +460,18 @@ namespace AudioAPP.Device
 
             for (int i = 0; i < this.Output.Length; i++)
             {
-                for (int num = 0; num < Output[i].InChannelGain.Length; num++)
+                for (int j = 0; j < Output[i].InChannelGain.Length; j++)
                 {
-                    Output[i].InChannelGain[num] = PublicData.NettoHost(Output[i].InChannelGain[num]);
+                    Output[i].InChannelGain[j] = PublicData.NettoHost(Output[i].InChannelGain[j]);
                 }
                 Output[i].Gain = PublicData.NettoHost(Output[i].Gain);
                 Output[i].Hpf.Frequency = PublicData.NettoHost(Output[i].Hpf.Frequency);
                 Output[i].Lpf.Frequency = PublicData.NettoHost(Output[i].Lpf.Frequency);
-                for (int num = 0; num < Output[i].Equalizer.Length; num++)
+                for (int j = 0; j < Output[i].Equalizer.Length; j++)
                 {
-                    Output[i].Equalizer[num].Frequency = PublicData.NettoHost(Output[i].Equalizer[num].Frequency);
-                    Output[i].Equalizer[num].Level = PublicData.NettoHost(Output[i].Equalizer[num].Level);
-                    Output[i].Equalizer[num].QValue = PublicData.NettoHost(Output[i].Equalizer[num].QValue);
+                    Output[i].Equalizer[j].Frequency = PublicData.NettoHost(Output[i].Equalizer[j].Frequency);
+                    Output[i].Equalizer[j].Level = PublicData.NettoHost(Output[i].Equalizer[j].Level);
+                    Output[i].Equalizer[j].QValue = PublicData.NettoHost(Output[i].Equalizer[j].QValue);
                 }
                 Output[i].Compressor.AttackTime = PublicData.NettoHost(Output[i].Compressor.AttackTime);
                 Output[i].Compressor.ReleaseTime = PublicData.NettoHost(Output[i].Compressor.ReleaseTime);
