@@ -181,8 +181,8 @@ namespace AudioAPP.Device
                 #region 接收数据
                 if (bCanRecv)
                 {
-                    udpClient.BeginReceive(new AsyncCallback(EndReceive), state);
                     bCanRecv = false;
+                    udpClient.BeginReceive(new AsyncCallback(EndReceive), state);
                 }
 
                 #endregion
