@@ -164,7 +164,7 @@ namespace AudioAPP.Device
             while (this.bContinue)
             {
                 //每隔指定时间发送一次数据
-                if (Math.Abs(((long)(PublicData.GetTickCount() - iLastTicks))) <= ScanIntervalTimes)
+                if (Math.Abs(PublicData.GetTickCount() - iLastTicks) <= ScanIntervalTimes)
                 {
                     Thread.Sleep(100);
                     continue;
