@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using AudioAPP.Data;
 using AudioAPP.Device;
@@ -45,8 +47,11 @@ namespace AudioAPP.Tests
         {
             List<byte[]> replies = new List<byte[]>();
             ScanDeviceThread.bCanRecv = true;
-            // a scanner whose replies find no handler, then stopped: a later scanner still receives
+            // a scanner whose handler is taken off again, so that its replies find none, then stopped: a later scanner still receives
             ScanDeviceThread unheard = new ScanDeviceThread(200);
+            unheard.SetMsgNotifyMethod += IgnoreReply;
+            unheard.SetMsgNotifyMethod -= IgnoreReply;
+            Assert.Null(unheard.ScanDeviceMothd);
             unheard.StartThread();
             StandIn.WaitUntil(() => false, 1000);
             unheard.AbortThread();
@@ -62,6 +67,68 @@ namespace AudioAPP.Tests
             });
             scan.AbortThread();
             Assert.True(found);
+        }
+
+        private static void IgnoreReply(byte[] buffer)
+        {
+        }
+
+        // A GETPUBDATA reply whose device description is name, as the device sends it.
+        private static byte[] PublicDataReply(byte[] deviceid, string name)
+        {
+            Pubic_Data pd = new Pubic_Data(4, 8);
+            Encoding.ASCII.GetBytes(name).CopyTo(pd.Description, 0);
+            byte[] data = PublicData.StructToBytes(pd);
+            DeviceRP48.DEVICE_MESSAGE msg = new DeviceRP48.DEVICE_MESSAGE((ushort)data.Length);
+            msg.commandid = DeviceRP48.CMD_GETPUBDATA;
+            msg.productid = DeviceServer.ProductID;
+            Array.Copy(deviceid, msg.deviceid, 6);
+            Array.Copy(data, msg.data, data.Length);
+            msg.CheckSum();
+            return PublicData.StructToBytes(msg).Take(msg.datalen + DeviceRP48.MSG_HEADER_LEN).ToArray();
+        }
+
+        [Fact]
+        public void OnlyThisDevicesRepliesWithARightChecksumAreTaken()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            DeviceRP48 dev = new DeviceRP48();
+            dev.DeviceIP = "127.0.0.1";
+            dev.DevicePort = ((IPEndPoint)listener.LocalEndpoint).Port;
+            dev.ProductID = DeviceServer.ProductID;
+            dev.DeviceID = new byte[] { 1, 2, 3, 4, 5, 6 };
+            dev.DeviceMAC = BitConverter.ToString(dev.DeviceID);
+            try
+            {
+                Assert.True(dev.ConnectToServer());
+                NetworkStream device = listener.AcceptTcpClient().GetStream();
+                Func<string> name = () => Encoding.ASCII.GetString(dev.publicData.Description).TrimEnd('\0');
+                byte[] mine = PublicDataReply(dev.DeviceID, "Mine");
+                device.Write(mine, 0, mine.Length);
+                Assert.True(StandIn.WaitUntil(() => { dev.RecvMsgFromDevice(); return name() == "Mine"; }));
+
+                // another device's reply, then this device's with a byte changed on the way, then a level reply to wait for
+                byte[] other = PublicDataReply(new byte[] { 9, 9, 9, 9, 9, 9 }, "Other");
+                byte[] bad = PublicDataReply(dev.DeviceID, "Bad");
+                bad[20] ^= 0x40;
+                bool level = false;
+                dev.SetMsgNotifyMethod += msg => level |= ((DeviceRP48.DEVICE_MESSAGE)msg).commandid == DeviceRP48.CMD_GETLEVEL;
+                DeviceRP48.DEVICE_MESSAGE lvl = new DeviceRP48.DEVICE_MESSAGE(1);
+                lvl.commandid = DeviceRP48.CMD_GETLEVEL;
+                lvl.productid = DeviceServer.ProductID;
+                Array.Copy(dev.DeviceID, lvl.deviceid, 6);
+                lvl.CheckSum();
+                byte[] all = other.Concat(bad).Concat(PublicData.StructToBytes(lvl).Take(lvl.datalen + DeviceRP48.MSG_HEADER_LEN)).ToArray();
+                device.Write(all, 0, all.Length);
+                Assert.True(StandIn.WaitUntil(() => { dev.RecvMsgFromDevice(); return level; }));
+                Assert.Equal("Mine", name());
+            }
+            finally
+            {
+                dev.CloseConnection();
+                listener.Stop();
+            }
         }
 
         [Fact]
@@ -101,7 +168,10 @@ namespace AudioAPP.Tests
             doc.Hpf.Frequency = 120;
             doc.Equalizer[4].Level = 210;
             string file = Path.GetTempFileName();
+            // saved over a larger file, the file holds the EQ alone
+            File.WriteAllBytes(file, new byte[4096]);
             Assert.True(dev.SavePriDataToBinFile(doc, file));
+            Assert.Equal(PublicData.StructToBytes(doc).Length, new FileInfo(file).Length);
             EQDocParam back = (EQDocParam)dev.GetPriDataFromBinFile(file, typeof(EQDocParam));
             File.Delete(file);
             Assert.Equal(PublicData.StructToBytes(doc), PublicData.StructToBytes(back));

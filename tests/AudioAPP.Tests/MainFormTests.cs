@@ -172,6 +172,31 @@ namespace AudioAPP.Tests
         }
 
         [Fact]
+        public void ConnectingToADeviceThatCannotBeReachedGivesUp()
+        {
+            FlowLayoutPanel list = Get<FlowLayoutPanel>(program.Main, "pnlDevList");
+            DevicePanel other = list.Controls.OfType<DevicePanel>().Single(p => p.Tag != program.Dev);
+            DeviceRP48 dev = (DeviceRP48)other.Tag;
+            string ip = dev.DeviceIP;
+            dev.DeviceIP = "127.0.0.3";     // nothing answers there
+            Label status = Get<Label>(program.Main, "lblStatus");
+            string text = status.Text;
+            try
+            {
+                StandIn.Invoke(other, "OnClick", EventArgs.Empty);
+                Get<Button>(program.Main, "btnConnect").PerformClick();
+                Assert.True(StandIn.WaitUntil(() => status.Text == "无法连接 " + dev.DeviceName));
+                Assert.False(Get<Timer>(program.Main, "tmrConnect").Enabled);
+            }
+            finally
+            {
+                dev.DeviceIP = ip;
+                StandIn.Invoke(list.Controls.OfType<DevicePanel>().Single(p => p.Tag == program.Dev), "OnClick", EventArgs.Empty);
+                status.Text = text;
+            }
+        }
+
+        [Fact]
         public void StripMutesAndATypedGainReachTheDevice()
         {
             InPanelForm in3 = program.View<InPanelForm>("InPanelForm3");
@@ -259,6 +284,7 @@ namespace AudioAPP.Tests
             InDelayForm editor = Assert.IsType<InDelayForm>(PressHome(970, 150));
             try
             {
+                Assert.Equal("延时-Out 3", editor.lblTitle.Text);
                 Assert.Equal(48 * 8, Get<TraceBarText>(editor, "traceBarText8").ValueTraceBar.Value);
                 Get<Button>(editor, "BtnClearAll").PerformClick();
                 Assert.True(DeviceHas(d => d.Output.All(o => o.Delay.Dealy == 0)));

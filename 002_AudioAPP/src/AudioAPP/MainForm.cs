@@ -20,6 +20,7 @@ namespace AudioAPP
         private DevicePanel selPanel = null;                //当前选中设备面板
         private DeviceRP48 connectDevice = null;            //正在连接的设备
         private bool pswSent = false;                       //已发送系统密码
+        private long connectTicks = 0;                      //开始连接的时间
         private HomeForm homeForm = null;                   //主页
         private List<ModuleBaseFrm> viewForms = new List<ModuleBaseFrm>();  //当前设备的视图窗口
 
@@ -272,6 +273,7 @@ namespace AudioAPP
             }
             connectDevice.deviceThread.ConnectToDev();
             pswSent = false;
+            connectTicks = PublicData.GetTickCount();
             lblStatus.Text = "正在连接 " + connectDevice.DeviceName;
             tmrConnect.Start();
         }
@@ -285,6 +287,12 @@ namespace AudioAPP
                 {
                     connectDevice.CheckSysPsw();
                     pswSent = true;
+                }
+                else if (PublicData.GetTickCount() - connectTicks > BaseDevice.DISConnect_Times)
+                {
+                    tmrConnect.Stop();
+                    connectDevice.deviceThread.CloseDevConnection();
+                    lblStatus.Text = "无法连接 " + connectDevice.DeviceName;
                 }
                 return;
             }
@@ -315,6 +323,7 @@ namespace AudioAPP
             linkForm.SetDevice(selDevice);
             linkForm.InOutType = 0;
             linkForm.ShowDialog();
+            linkForm.Dispose();
         }
 
         //通道复制
@@ -327,6 +336,7 @@ namespace AudioAPP
             ChannelCopy copyForm = new ChannelCopy();
             copyForm.SetDevice(selDevice);
             copyForm.ShowDialog();
+            copyForm.Dispose();
         }
 
         //修改设备IP地址

@@ -181,6 +181,7 @@ namespace AudioAPP.Device
             catch (IOException)
             {
                 CloseConnection();
+                return false;
             }
             catch
             {
@@ -205,7 +206,7 @@ namespace AudioAPP.Device
             {
                 return;
             }
-            lock (deviceTCP)
+            lock (tcpLock)
             {
                 try
                 {
@@ -273,21 +274,24 @@ namespace AudioAPP.Device
         public void CloseConnection()
         {
             DeviceStatus = DEVICE_STATUS.DisConnected;
-            try
+            lock (tcpLock)
             {
-                if (nsStream != null)
+                try
                 {
-                    nsStream.Close();
-                    nsStream = null;
+                    if (nsStream != null)
+                    {
+                        nsStream.Close();
+                        nsStream = null;
+                    }
+                    if (deviceTCP != null)
+                    {
+                        deviceTCP.Close();
+                        deviceTCP = null;
+                    }
                 }
-                if (deviceTCP != null)
+                catch (Exception)
                 {
-                    deviceTCP.Close();
-                    deviceTCP = null;
                 }
-            }
-            catch (Exception)
-            {
             }
             IsDeleted = true;
         }

@@ -207,8 +207,8 @@ namespace AudioAPP.Device
             this.InchannelNum = InChNum;
             this.OutchannnelNum = OutChNum;
             //初始化变量
-            publicData = new Pubic_Data(4, 8);
-            privateData = new Private_Data(4, 8, 7);
+            publicData = new Pubic_Data(InChNum, OutChNum);
+            privateData = new Private_Data(InChNum, OutChNum, 7);
         }
 
         #endregion
@@ -283,11 +283,13 @@ namespace AudioAPP.Device
             try
             {
                 byte[] bytedata = StructToBytes(data);
-                FileStream fs = new FileStream(filename, FileMode.OpenOrCreate);
-                BinaryWriter writer = new BinaryWriter(fs);
-                writer.Write(bytedata, 0, bytedata.Length);
-                writer.Close();
-                fs.Close();
+                using (FileStream fs = new FileStream(filename, FileMode.Create))
+                {
+                    BinaryWriter writer = new BinaryWriter(fs);
+                    writer.Write(bytedata, 0, bytedata.Length);
+                    writer.Close();
+                    fs.Close();
+                }
                 return true;
             }
             catch(Exception ex)
@@ -303,13 +305,15 @@ namespace AudioAPP.Device
             object data = null;
             try
             {
-                FileStream fs = new FileStream(fielname, FileMode.Open);
-                BinaryReader reader = new BinaryReader(fs);
-                bytedata = new byte[fs.Length];
-                reader.Read(bytedata, 0, (int)fs.Length);
-                data = BytesToStruct(bytedata, bytedata.Length, type);
-                reader.Close();
-                fs.Close();
+                using (FileStream fs = new FileStream(fielname, FileMode.Open))
+                {
+                    BinaryReader reader = new BinaryReader(fs);
+                    bytedata = new byte[fs.Length];
+                    reader.Read(bytedata, 0, (int)fs.Length);
+                    data = BytesToStruct(bytedata, bytedata.Length, type);
+                    reader.Close();
+                    fs.Close();
+                }
             }
             catch(Exception ex)
             {
@@ -638,8 +642,15 @@ namespace AudioAPP.Device
                     RecvMsg = (DEVICE_MESSAGE)BytesToStruct(tmpRecvBuff, recvmsglen, RecvMsg.GetType());
                     //获取checksum值
                     byte checksum = RecvMsg.data[recvmsglen - MSG_HEADER_LEN - 9 - 1];
-                    //重新计算checksum
+                    //重新计算checksum，不符则丢弃该包
                     RecvMsg.CheckSum();
+                    if (checksum != RecvMsg.data[recvmsglen - MSG_HEADER_LEN - 9 - 1])
+                    {
+                        SendMsgToDev();
+                        iTotalLen -= recvmsglen;
+                        offset += recvmsglen;
+                        continue;
+                    }
 
                     string strUuid = string.Format("{0:X2}-{1:X2}-{2:X2}-{3:X2}-{4:X2}-{5:X2}", RecvMsg.deviceid[0]
                                           , RecvMsg.deviceid[1]
@@ -650,7 +661,7 @@ namespace AudioAPP.Device
                     switch (RecvMsg.commandid)
                     {
                         case CMD_SYSPASSWORD:
-                            if (ProductID == RecvMsg.productid && strUuid.Equals(strUuid))
+                            if (ProductID == RecvMsg.productid && strUuid.Equals(DeviceMAC))
                             {
                                 if (CheckPswStatus == 2)
                                 {
@@ -669,7 +680,7 @@ namespace AudioAPP.Device
                             }
                             break;
                         case CMD_GETPUBDATA:
-                            if (ProductID == RecvMsg.productid && strUuid.Equals(strUuid))
+                            if (ProductID == RecvMsg.productid && strUuid.Equals(DeviceMAC))
                             {
                                 //公用数据赋值
                                 publicData = (Pubic_Data)BytesToStruct(RecvMsg.data, RecvMsg.datalen - MSG_HEADER_LEN - DEVICEID_LEN, typeof(Pubic_Data));
@@ -680,7 +691,7 @@ namespace AudioAPP.Device
                             }
                             break;
                         case CMD_GETPRIMODE:
-                            if (ProductID == RecvMsg.productid && strUuid.Equals(strUuid))
+                            if (ProductID == RecvMsg.productid && strUuid.Equals(DeviceMAC))
                             {
                                 //该预设为设置中最后一条查询的预设
                                 if (CurDocIndex == publicData.ProgramID)
@@ -693,7 +704,7 @@ namespace AudioAPP.Device
                             }
                             break;
                         case CMD_DOPRE:
-                            if (ProductID == RecvMsg.productid && strUuid.Equals(strUuid))
+                            if (ProductID == RecvMsg.productid && strUuid.Equals(DeviceMAC))
                             {
                                 //更新公用数据中使用预设
                                 publicData.ProgramID = (byte)CurDocIndex;

@@ -90,8 +90,8 @@ namespace AudioAPP.Device
         //设置消息回调方法
         public event ScanDeviceEvent SetMsgNotifyMethod
         {
-            add { this.ScanDeviceMothd += new ScanDeviceEvent(value); }
-            remove { this.ScanDeviceMothd -= new ScanDeviceEvent(value); }
+            add { this.ScanDeviceMothd += value; }
+            remove { this.ScanDeviceMothd -= value; }
         }
 
         //启动线程

@@ -300,6 +300,7 @@ namespace AudioAPP.ModuleForm
             linkForm.SetDevice(theDevice);
             linkForm.InOutType = 1;
             linkForm.ShowDialog();
+            linkForm.Dispose();
         }
     }
 }

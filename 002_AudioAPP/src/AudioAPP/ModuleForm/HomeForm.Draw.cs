@@ -154,7 +154,7 @@ namespace AudioAPP.ModuleForm
                 {
                     drawtmpY1 = drawEQ.H[i] >= -15.0 ? drawEQ.H[i] : -15.0;
                     drawtmpY2 = (drawEQ.H[i + xscal] >= -15.0) ? drawEQ.H[i + xscal] : -15.0;
-                    TmpGra.DrawLine(pen, (float)(drawtmpX - 1), (float)(FunStartTop + UpAreaHeight * (15.0 - drawtmpY1) / 30.0), (float)drawtmpX, (float)(FunStartTop + UpAreaHeight * (15.0 - drawtmpY1) / 30.0));
+                    TmpGra.DrawLine(pen, (float)(drawtmpX - 1), (float)(FunStartTop + UpAreaHeight * (15.0 - drawtmpY1) / 30.0), (float)drawtmpX, (float)(FunStartTop + UpAreaHeight * (15.0 - drawtmpY2) / 30.0));
                     break;
                 }
             }

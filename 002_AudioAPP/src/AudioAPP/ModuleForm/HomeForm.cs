@@ -410,6 +410,15 @@ namespace AudioAPP.ModuleForm
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                if (HomeGra != null) HomeGra.Dispose();
+                if (TmpGra != null) TmpGra.Dispose();
+                if (TmpImage != null) TmpImage.Dispose();
+                pen.Dispose(); InLinePen.Dispose(); funPen.Dispose(); FramePen.Dispose(); InOutLinkPen.Dispose();
+                font.Dispose(); ChannelNameFont.Dispose(); NameFont.Dispose();
+                InAreaBrushColor.Dispose(); OutAreaBrushColor.Dispose(); WhiteBrush.Dispose(); RedBrush.Dispose();
+            }
             base.Dispose(disposing);
         }
 

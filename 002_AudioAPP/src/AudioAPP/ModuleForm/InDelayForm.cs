@@ -223,6 +223,8 @@ namespace AudioAPP.ModuleForm
                             chName = System.Text.Encoding.Default.GetString(deviceRP48.publicData.OutputLabel[j].CHName);
                         }
                         this.FrmChannelNo = curSelChannelNo;
+                        chName = chName.Replace('\0', ' ');
+                        chName = chName.Trim();
                         if (j != curSelChannelNo)
                         {
                             namebtn.BackColor = System.Drawing.Color.FromArgb(26, 26, 26);
@@ -233,8 +235,6 @@ namespace AudioAPP.ModuleForm
                             this.lblTitle.Text = "延时-" + chName;
                         }
 
-                        chName = chName.Replace('\0', ' ');
-                        chName = chName.Trim();
                         namebtn.Text = chName;
                     }
                 }

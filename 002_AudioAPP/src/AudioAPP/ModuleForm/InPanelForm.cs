@@ -66,6 +66,7 @@ namespace AudioAPP.ModuleForm
             }
             
             lblTitle.TextAlign = ContentAlignment.MiddleCenter;
+            this.gainBar.ValueChanged -= new System.EventHandler(this.gainBar_ValueChanged);
             this.gainBar.ValueChanged += new System.EventHandler(this.gainBar_ValueChanged);
             deviceRP48 = (DeviceRP48)theDevice;
             ShowParam();

@@ -323,11 +323,11 @@ namespace AudioAPP.ModuleForm
             Graphics g = this.CreateGraphics();
             graphicsPath.AddArc(x, y, diameter, diameter, 180, 90);
             graphicsPath.AddArc(x + width - diameter, y, diameter, diameter, 270, 90);
-            graphicsPath.AddArc(width - diameter, height - diameter, diameter, diameter, 0, 90);
+            graphicsPath.AddArc(x + width - diameter, y + height - diameter, diameter, diameter, 0, 90);
 
-            graphicsPath.AddArc(x, height - diameter, diameter, diameter, 90, 90);
+            graphicsPath.AddArc(x, y + height - diameter, diameter, diameter, 90, 90);
             graphicsPath.CloseAllFigures();
-
+            g.Dispose();
             return graphicsPath;
         }
 
@@ -386,7 +386,7 @@ namespace AudioAPP.ModuleForm
                 lblTitle.BackColor = Color.FromArgb(0, 204, 255);
                 SetFormARC(g, Color.FromArgb(0, 204, 255), 1);
             }
-
+            g.Dispose();
         }
         public void SetFormARC(Graphics gra, Color color,int offset=1)
         {
@@ -397,6 +397,7 @@ namespace AudioAPP.ModuleForm
             gra.DrawLine(p, this.Width- offset, this.Height, this.Width - offset, 0);               
             
             gra.DrawLine(p, 0, 0, this.Width, 0);
+            p.Dispose();
         }
         #endregion
 

@@ -91,6 +91,7 @@ namespace AudioAPP.ModuleForm
 			if(theDevice == null)
 				return;
 			lblTitle.TextAlign = ContentAlignment.MiddleCenter;
+			gainBar.ValueChanged -= new System.EventHandler(this.gainBar_ValueChanged);
 			gainBar.ValueChanged += new System.EventHandler(this.gainBar_ValueChanged);
 			deviceRP48 = (DeviceRP48)theDevice;
 			ShowParam();
