@@ -25,7 +25,13 @@ namespace AudioControl
         new System.Drawing.Point(sender.Width / divisor , sender.Height),
         new System.Drawing.Point(0 , sender.Height - sender.Height / divisor) },
         (float)tension);
+      System.Drawing.Region oldRegion = sender.Region;
       sender.Region = new System.Drawing.Region(path);
+      path.Dispose();
+      if (oldRegion != null)
+      {
+        oldRegion.Dispose();
+      }
     }
 
     private void FunForm_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
