@@ -73,19 +73,24 @@ namespace AudioAPP.Tests
         {
         }
 
-        // A GETPUBDATA reply whose device description is name, as the device sends it.
-        private static byte[] PublicDataReply(byte[] deviceid, string name)
+        // A reply as the device sends it.
+        private static byte[] Reply(byte commandid, byte[] deviceid, byte[] data)
         {
-            Pubic_Data pd = new Pubic_Data(4, 8);
-            Encoding.ASCII.GetBytes(name).CopyTo(pd.Description, 0);
-            byte[] data = PublicData.StructToBytes(pd);
             DeviceRP48.DEVICE_MESSAGE msg = new DeviceRP48.DEVICE_MESSAGE((ushort)data.Length);
-            msg.commandid = DeviceRP48.CMD_GETPUBDATA;
+            msg.commandid = commandid;
             msg.productid = DeviceServer.ProductID;
             Array.Copy(deviceid, msg.deviceid, 6);
             Array.Copy(data, msg.data, data.Length);
             msg.CheckSum();
             return PublicData.StructToBytes(msg).Take(msg.datalen + DeviceRP48.MSG_HEADER_LEN).ToArray();
+        }
+
+        // A GETPUBDATA reply whose device description is name.
+        private static byte[] PublicDataReply(byte[] deviceid, string name)
+        {
+            Pubic_Data pd = new Pubic_Data(4, 8);
+            Encoding.ASCII.GetBytes(name).CopyTo(pd.Description, 0);
+            return Reply(DeviceRP48.CMD_GETPUBDATA, deviceid, PublicData.StructToBytes(pd));
         }
 
         [Fact]
@@ -114,12 +119,7 @@ namespace AudioAPP.Tests
                 bad[20] ^= 0x40;
                 bool level = false;
                 dev.SetMsgNotifyMethod += msg => level |= ((DeviceRP48.DEVICE_MESSAGE)msg).commandid == DeviceRP48.CMD_GETLEVEL;
-                DeviceRP48.DEVICE_MESSAGE lvl = new DeviceRP48.DEVICE_MESSAGE(1);
-                lvl.commandid = DeviceRP48.CMD_GETLEVEL;
-                lvl.productid = DeviceServer.ProductID;
-                Array.Copy(dev.DeviceID, lvl.deviceid, 6);
-                lvl.CheckSum();
-                byte[] all = other.Concat(bad).Concat(PublicData.StructToBytes(lvl).Take(lvl.datalen + DeviceRP48.MSG_HEADER_LEN)).ToArray();
+                byte[] all = other.Concat(bad).Concat(Reply(DeviceRP48.CMD_GETLEVEL, dev.DeviceID, new byte[1])).ToArray();
                 device.Write(all, 0, all.Length);
                 Assert.True(StandIn.WaitUntil(() => { dev.RecvMsgFromDevice(); return level; }));
                 Assert.Equal("Mine", name());
